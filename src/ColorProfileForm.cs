@@ -1,0 +1,139 @@
+using System;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace ILP1101_Toolbox
+{
+    public partial class ColorProfileForm : Form
+    {
+        private Button ColorProfSaveButton;
+        private Button ColorProfLoadButton;
+        private Button ColorProfDefaultButton;
+        private SaveFileDialog ColorSaveFileDialog;
+        private OpenFileDialog ColorOpenFileDialog;
+        private System.ComponentModel.Container components;
+
+        [DllImport("user32.dll", EntryPoint = "LoadIconW", CharSet = CharSet.Unicode)]
+        private static extern IntPtr LoadIconW(IntPtr hInstance, IntPtr lpIconName);
+
+        /// <summary>
+        /// Sets flag2 only after the icon is in place. If anything before that throws, the finally
+        /// block disposes the half-built form before the exception propagates.
+        /// </summary>
+        public ColorProfileForm()
+        {
+            bool flag2 = false;
+            try
+            {
+                this.InitializeComponent();
+                IntPtr ptr;
+                // This runs after InitializeComponent, so this icon replaces the one loaded from
+                // the resources there.
+                IntPtr hiconPtr = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(0x65));
+                ptr = hiconPtr;
+                base.Icon = System.Drawing.Icon.FromHandle(ptr);
+                flag2 = true;
+            }
+            finally
+            {
+                if (!flag2)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    if (this.components != null)
+                    {
+                        this.components.Dispose();
+                    }
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager manager = new System.ComponentModel.ComponentResourceManager(typeof(ColorProfileForm));
+            this.ColorProfSaveButton = new Button();
+            this.ColorProfLoadButton = new Button();
+            this.ColorProfDefaultButton = new Button();
+            this.ColorSaveFileDialog = new SaveFileDialog();
+            this.ColorOpenFileDialog = new OpenFileDialog();
+            base.SuspendLayout();
+            this.ColorProfSaveButton.Location = new System.Drawing.Point(14, 0x24);
+            this.ColorProfSaveButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.ColorProfSaveButton.Name = "ColorProfSaveButton";
+            this.ColorProfSaveButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfSaveButton.TabIndex = 0;
+            this.ColorProfSaveButton.Text = "SAVE CURRENT COLOR SETTINGS";
+            this.ColorProfSaveButton.UseVisualStyleBackColor = true;
+            this.ColorProfSaveButton.Click += new EventHandler(this.ColorProfSaveButton_Click);
+            this.ColorProfLoadButton.Location = new System.Drawing.Point(14, 0x5d);
+            this.ColorProfLoadButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.ColorProfLoadButton.Name = "ColorProfLoadButton";
+            this.ColorProfLoadButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfLoadButton.TabIndex = 1;
+            this.ColorProfLoadButton.Text = "LOAD COLOR SETTIGS FROM DISC";
+            this.ColorProfLoadButton.UseVisualStyleBackColor = true;
+            this.ColorProfLoadButton.Click += new EventHandler(this.ColorProfLoadButton_Click);
+            this.ColorProfDefaultButton.Location = new System.Drawing.Point(14, 150);
+            this.ColorProfDefaultButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.ColorProfDefaultButton.Name = "ColorProfDefaultButton";
+            this.ColorProfDefaultButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfDefaultButton.TabIndex = 2;
+            this.ColorProfDefaultButton.Text = "LOAD DEFAULT COLOR SETTINGS";
+            this.ColorProfDefaultButton.UseVisualStyleBackColor = true;
+            this.ColorSaveFileDialog.DefaultExt = "txt";
+            this.ColorSaveFileDialog.Filter = "Text Files | *.txt";
+            this.ColorSaveFileDialog.InitialDirectory = "c:\\";
+            this.ColorSaveFileDialog.Title = "Select Color Profile name";
+            this.ColorOpenFileDialog.DefaultExt = "*.txt";
+            this.ColorOpenFileDialog.Filter = "Text Files | *.txt";
+            this.ColorOpenFileDialog.InitialDirectory = "c:\\";
+            base.AutoScaleDimensions = new System.Drawing.SizeF(10f, 18f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            base.BackColor = System.Drawing.Color.FromArgb(0x30, 0x38, 0x45);
+            base.ClientSize = new System.Drawing.Size(0x162, 222);
+            base.Controls.Add(this.ColorProfDefaultButton);
+            base.Controls.Add(this.ColorProfLoadButton);
+            base.Controls.Add(this.ColorProfSaveButton);
+            base.Font = new System.Drawing.Font("Verdana", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            base.FormBorderStyle = FormBorderStyle.Fixed3D;
+            base.Icon = (System.Drawing.Icon) manager.GetObject("$this.Icon");
+            base.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "ColorProfileForm";
+            base.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "ILP1101 - TOOLBOX COLOR PROFILE SELECTION";
+            base.ResumeLayout(false);
+        }
+
+        private void ColorProfSaveButton_Click(object sender, EventArgs e)
+        {
+            this.ColorProf_SaveColors();
+        }
+
+        private void ColorProfLoadButton_Click(object sender, EventArgs e)
+        {
+            this.ColorProf_ReadColors();
+        }
+    }
+}
