@@ -180,7 +180,7 @@ namespace ILP1101_Toolbox
 
 		/// <summary>
 		/// Polls the device ID and refreshes whichever tab is showing. It returns false, without
-		/// touching the printer, while the status monitor image is ON. The timer is off for the
+		/// touching the printer, while the status monitor image is OFF. The timer is off for the
 		/// whole call so no tick arrives while DoEvents pumps messages, and it is re-enabled on
 		/// every path.
 		/// </summary>
@@ -192,9 +192,9 @@ namespace ILP1101_Toolbox
 			// Disable the timer
 			DevIDPollTimer.Enabled = false;
 
-            // With the monitor on, the device read is skipped, but a pending error-page switch
+            // With the monitor off, the device read is skipped, but a pending error-page switch
             // below still runs.
-            if (StatusMonitorButton.ImageIndex == (short)GALLAREX_MONITOR_IMAGE_STATUS.ON)
+            if (StatusMonitorButton.ImageIndex == (short)GALLAREX_MONITOR_IMAGE_STATUS.OFF)
             {
                 FuncSuccess = false;
             }

@@ -412,7 +412,7 @@ namespace ILP1101_Toolbox
 				this.App_ShowPortConnectionLogo(false);
 				Color foreColor = Color.Gold;
 				this.PrinterNameLabel.ForeColor = foreColor;
-				this.PrinterNameLabel.Text = Form1.LangRes[Module1.SelectedLanguage].GetString("PrinterNotFoundText");
+				this.PrinterNameLabel.Text = LangRes[Module1.SelectedLanguage].GetString("PrinterNotFoundText");
 				this.PrinterMSLabel.Text = "";
 				this.App_ShowPrinterLogo(false);
 				// Error code 2 marks a lost port. The asterisk sound plays once per disconnection,
@@ -511,7 +511,7 @@ namespace ILP1101_Toolbox
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message, Form1.MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			finally
 			{
@@ -629,7 +629,7 @@ namespace ILP1101_Toolbox
 			}
 			catch (Exception)
 			{
-				MessageBox.Show(Form1.LangRes[Module1.SelectedLanguage].GetString("FileReadException"), Form1.LangRes[Module1.SelectedLanguage].GetString("ExceptionError"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("FileReadException"), LangRes[Module1.SelectedLanguage].GetString("ExceptionError"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				if (streamReader != null)
 				{
 					streamReader.Close();
@@ -652,12 +652,12 @@ namespace ILP1101_Toolbox
 				}
 				else
 				{
-					MessageBox.Show(Form1.LangRes[Module1.SelectedLanguage].GetString("String_NoIP"), Form1.MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("String_NoIP"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message, Form1.MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 	}

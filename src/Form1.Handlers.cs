@@ -1,0 +1,781 @@
+using System;
+using System.Windows.Forms;
+
+namespace ILP1101_Toolbox
+{
+    // Event handlers wired by Form1.2.Designer.cs.
+    public partial class Form1
+    {
+        private void MenuTab_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+        }
+
+        private void MenuTab_Deselecting(object sender, TabControlCancelEventArgs e)
+        {
+        }
+
+        private void StatusTab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void StatusTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void StatusRefreshButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void GWidthLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MHeightLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AtOutputLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MultiSizeLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MediaLoadLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TeachLab_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TeachStatusLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void RollLoadedLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LabelStateLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void GapHeightLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LabelHeightLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TwoSizeLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AtOutputLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrinterIDTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void SettingsTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MarginImageButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadDefaultPrintSettingsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SavePrintSettingsToDiscToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadPrintSettingsFromDiscToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoLFCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoLFCheckBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoLFCheckBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoPPSCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoPPSCheckBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoPPSCheckBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void OverlapCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void OverlapCheckBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void OverlapCheckBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void SlowPrintCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void SlowPrintCheckBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void SlowPrintCheckBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintSettingsProfileButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCapUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCapUpDown_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCapUpDown_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void SettingsButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SettingsUploadButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MediaTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void MediaTypeComboBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void MediaTypeComboBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ZHeightUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectModeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectModeComboBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectModeComboBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void LeftMarginUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LeftMarginUpDown_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void LeftMarginUpDown_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void TearTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void TearTypeComboBox_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void TearTypeComboBox_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void TopMarginUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void TopMarginUpDown_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void TopMarginUpDown_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectMarginUpDown_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectMarginUpDown_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void EjectMarginUpDown_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void CommandTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintPosButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintPosButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintPosButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCutterButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCutterButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoCutterButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void SetHeightGapButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SetHeightGapButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void SetHeightGapButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void LFCalibButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LFCalibButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void LFCalibButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void FormFeedButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FormFeedButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void FormFeedButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadUnloadButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadUnloadButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void LoadUnloadButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void TeachButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void TeachButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void TeachButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ActivateGapButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ActivateGapButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ActivateGapButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void SensorStateButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void SensorStateButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void SensorStateButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void FindGapSensorButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FindGapSensorButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void FindGapSensorButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void InkTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void CInkInstalledLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CInkHealthLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CInkTrigLabel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ErrorTab_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void GetErrorButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void HelpTabPage_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void label43_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void WebLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void PrintPrnButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintPrnButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PrintPrnButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void DiagnosticButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DiagnosticButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void DiagnosticButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void PageCountButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PageCountButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PageCountButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ServiceInfoPicBox_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PenServiceButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PenServiceButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PenServiceButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ShelacButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ShelacButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ShelacButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void ShelacButton_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void PenUnCapButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PenUnCapButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PenUnCapButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void PenUnCapButton_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void PenCapButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PenCapButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void PenCapButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void PenCapButton_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void APAButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void APAButton_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void APAButton_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void APAButton_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void LFCSaveButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LFCWriteButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void LFCReadButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CostPerCopyButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CostFileSelectButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PriceOKButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void CostSendPrnButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void IPRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void USBRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ManualLanConnectButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ManualLANCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LANSelectComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void LANScanButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ManualIPButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ManualIPCheckBox_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void USBPrinterListComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void USBScanButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void EWSLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void ColorcontextMenuStrip1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void backgroundColorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void textColorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DevIDPollTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void MainMenuPanel_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void MainMenuPanel_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuInkCostButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuPortSettingsButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuLFCButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ServiceCmdButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContactButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ContactButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuAboutButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuAboutButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuErrorButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuErrorButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuSupplyButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuSupplyButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuCommandsButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuCommandsButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuSettingsButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuSettingsButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuIDButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuIDButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuStatusButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuStatusButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuHelpButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuHelpButton_Enter(object sender, EventArgs e)
+        {
+        }
+
+        private void ToolboxColorProfileButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ENRadioButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void DERadioButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void PortDisconnectedTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void MSBlinkTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void StatusMonitorButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void StatusMonOffTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void WrongPrinterTimer_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
