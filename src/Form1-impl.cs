@@ -215,7 +215,7 @@ namespace ILP1101_Toolbox
             MenuTab.ItemSize = NewTabSize;
 
 
-            label38.Text = "Verson: MR1.7 [Build: 179]";
+            label38.Text = "Version: MR1.7 [Build: 179]";
 
             Toolbox_REA = false;
             Toolbox_GALLAREX = false;

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -140,10 +142,12 @@ namespace ILP1101_Toolbox
 
         private void AutoLFCheckBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("LFCheckBox", true);
         }
 
         private void AutoLFCheckBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void AutoPPSCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -152,10 +156,12 @@ namespace ILP1101_Toolbox
 
         private void AutoPPSCheckBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("PPSCheckBox", true);
         }
 
         private void AutoPPSCheckBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void OverlapCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -164,10 +170,12 @@ namespace ILP1101_Toolbox
 
         private void OverlapCheckBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("OverlapCheckBox", true);
         }
 
         private void OverlapCheckBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void SlowPrintCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -176,10 +184,12 @@ namespace ILP1101_Toolbox
 
         private void SlowPrintCheckBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("SlowPrintCheckBox", true);
         }
 
         private void SlowPrintCheckBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void PrintSettingsProfileButton_Click(object sender, EventArgs e)
@@ -192,10 +202,12 @@ namespace ILP1101_Toolbox
 
         private void AutoCapUpDown_Enter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("AutoCap", true);
         }
 
         private void AutoCapUpDown_Leave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void SettingsButton_Click(object sender, EventArgs e)
@@ -212,10 +224,12 @@ namespace ILP1101_Toolbox
 
         private void MediaTypeComboBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("MediaTypeCombo", true);
         }
 
         private void MediaTypeComboBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void ZHeightUpDown_ValueChanged(object sender, EventArgs e)
@@ -228,10 +242,12 @@ namespace ILP1101_Toolbox
 
         private void EjectModeComboBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("EjectModeCombo", true);
         }
 
         private void EjectModeComboBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void LeftMarginUpDown_ValueChanged(object sender, EventArgs e)
@@ -240,10 +256,12 @@ namespace ILP1101_Toolbox
 
         private void LeftMarginUpDown_Enter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("LeftMargin", true);
         }
 
         private void LeftMarginUpDown_Leave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void TearTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -252,10 +270,12 @@ namespace ILP1101_Toolbox
 
         private void TearTypeComboBox_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("TearTypeCombo", true);
         }
 
         private void TearTypeComboBox_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void TopMarginUpDown_ValueChanged(object sender, EventArgs e)
@@ -264,10 +284,12 @@ namespace ILP1101_Toolbox
 
         private void TopMarginUpDown_Enter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("TopMargin", true);
         }
 
         private void TopMarginUpDown_Leave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void EjectMarginUpDown_ValueChanged(object sender, EventArgs e)
@@ -276,10 +298,12 @@ namespace ILP1101_Toolbox
 
         private void EjectMarginUpDown_Enter(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("EjectMargin", true);
         }
 
         private void EjectMarginUpDown_Leave(object sender, EventArgs e)
         {
+            App_ShowSettingsHelp("", false);
         }
 
         private void CommandTab_Enter(object sender, EventArgs e)
@@ -292,10 +316,12 @@ namespace ILP1101_Toolbox
 
         private void PrintPosButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("ToPrintPos", true);
         }
 
         private void PrintPosButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void AutoCutterButton_Click(object sender, EventArgs e)
@@ -304,10 +330,12 @@ namespace ILP1101_Toolbox
 
         private void AutoCutterButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("AutoCutter", true);
         }
 
         private void AutoCutterButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void SetHeightGapButton_Click(object sender, EventArgs e)
@@ -316,10 +344,12 @@ namespace ILP1101_Toolbox
 
         private void SetHeightGapButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("SetHeightGap", true);
         }
 
         private void SetHeightGapButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void LFCalibButton_Click(object sender, EventArgs e)
@@ -328,10 +358,12 @@ namespace ILP1101_Toolbox
 
         private void LFCalibButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("LFCal", true);
         }
 
         private void LFCalibButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void FormFeedButton_Click(object sender, EventArgs e)
@@ -340,10 +372,12 @@ namespace ILP1101_Toolbox
 
         private void FormFeedButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("FormFeed", true);
         }
 
         private void FormFeedButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void LoadUnloadButton_Click(object sender, EventArgs e)
@@ -352,10 +386,12 @@ namespace ILP1101_Toolbox
 
         private void LoadUnloadButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("Load", true);
         }
 
         private void LoadUnloadButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void TeachButton_Click(object sender, EventArgs e)
@@ -364,10 +400,12 @@ namespace ILP1101_Toolbox
 
         private void TeachButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("Teach", true);
         }
 
         private void TeachButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void ActivateGapButton_Click(object sender, EventArgs e)
@@ -376,10 +414,12 @@ namespace ILP1101_Toolbox
 
         private void ActivateGapButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("ActivateGap", true);
         }
 
         private void ActivateGapButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void SensorStateButton_Click(object sender, EventArgs e)
@@ -388,10 +428,12 @@ namespace ILP1101_Toolbox
 
         private void SensorStateButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("SensorState", true);
         }
 
         private void SensorStateButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void FindGapSensorButton_Click(object sender, EventArgs e)
@@ -400,10 +442,12 @@ namespace ILP1101_Toolbox
 
         private void FindGapSensorButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("FindGap", true);
         }
 
         private void FindGapSensorButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowMediaCmdHelp("", false);
         }
 
         private void InkTab_Enter(object sender, EventArgs e)
@@ -432,6 +476,8 @@ namespace ILP1101_Toolbox
 
         private void HelpTabPage_Enter(object sender, EventArgs e)
         {
+            // The help page ships beside the program; the designer's C:\ path exists on no user's machine.
+            webBrowser1.Navigate(Path.Combine(Application.StartupPath, "ilp1101help.html"));
         }
 
         private void label43_Click(object sender, EventArgs e)
@@ -440,6 +486,14 @@ namespace ILP1101_Toolbox
 
         private void WebLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            try
+            {
+                Process.Start(WebLinkLabel_Web.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         private void PrintPrnButton_Click(object sender, EventArgs e)
@@ -448,10 +502,12 @@ namespace ILP1101_Toolbox
 
         private void PrintPrnButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("SendPrn", true);
         }
 
         private void PrintPrnButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void DiagnosticButton_Click(object sender, EventArgs e)
@@ -460,10 +516,12 @@ namespace ILP1101_Toolbox
 
         private void DiagnosticButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("Diagnostic", true);
         }
 
         private void DiagnosticButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void PageCountButton_Click(object sender, EventArgs e)
@@ -472,10 +530,12 @@ namespace ILP1101_Toolbox
 
         private void PageCountButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("PageCount", true);
         }
 
         private void PageCountButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void ServiceInfoPicBox_Click(object sender, EventArgs e)
@@ -488,10 +548,12 @@ namespace ILP1101_Toolbox
 
         private void PenServiceButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("PenService", true);
         }
 
         private void PenServiceButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void ShelacButton_Click(object sender, EventArgs e)
@@ -500,10 +562,12 @@ namespace ILP1101_Toolbox
 
         private void ShelacButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("ShelacButton", true);
         }
 
         private void ShelacButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void ShelacButton_MouseMove(object sender, MouseEventArgs e)
@@ -516,10 +580,12 @@ namespace ILP1101_Toolbox
 
         private void PenUnCapButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("PenUncap", true);
         }
 
         private void PenUnCapButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void PenUnCapButton_MouseMove(object sender, MouseEventArgs e)
@@ -532,10 +598,12 @@ namespace ILP1101_Toolbox
 
         private void PenCapButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("Pencap", true);
         }
 
         private void PenCapButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void PenCapButton_MouseMove(object sender, MouseEventArgs e)
@@ -548,10 +616,12 @@ namespace ILP1101_Toolbox
 
         private void APAButton_MouseEnter(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("apa", true);
         }
 
         private void APAButton_MouseLeave(object sender, EventArgs e)
         {
+            App_ShowServiceHelp("", false);
         }
 
         private void APAButton_MouseMove(object sender, MouseEventArgs e)
@@ -656,22 +726,27 @@ namespace ILP1101_Toolbox
 
         private void MenuInkCostButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuInkCostButton, CostPerCopyTab);
         }
 
         private void MenuPortSettingsButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuPortSettingsButton, PrinterSelectTabPage);
         }
 
         private void MenuLFCButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuLFCButton, LFCTabPage);
         }
 
         private void ServiceCmdButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(ServiceCmdButton, ServiceTabPage);
         }
 
         private void ContactButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(ContactButton, ContactTabPage);
         }
 
         private void ContactButton_Enter(object sender, EventArgs e)
@@ -680,6 +755,7 @@ namespace ILP1101_Toolbox
 
         private void MenuAboutButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuAboutButton, AboutTab);
         }
 
         private void MenuAboutButton_Enter(object sender, EventArgs e)
@@ -688,6 +764,7 @@ namespace ILP1101_Toolbox
 
         private void MenuErrorButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuErrorButton, ErrorTab);
         }
 
         private void MenuErrorButton_Enter(object sender, EventArgs e)
@@ -696,6 +773,7 @@ namespace ILP1101_Toolbox
 
         private void MenuSupplyButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuSupplyButton, InkTab);
         }
 
         private void MenuSupplyButton_Enter(object sender, EventArgs e)
@@ -704,6 +782,7 @@ namespace ILP1101_Toolbox
 
         private void MenuCommandsButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuCommandsButton, CommandTab);
         }
 
         private void MenuCommandsButton_Enter(object sender, EventArgs e)
@@ -712,6 +791,7 @@ namespace ILP1101_Toolbox
 
         private void MenuSettingsButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuSettingsButton, SettingsTab);
         }
 
         private void MenuSettingsButton_Enter(object sender, EventArgs e)
@@ -720,6 +800,7 @@ namespace ILP1101_Toolbox
 
         private void MenuIDButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuIDButton, PrinterIDTab);
         }
 
         private void MenuIDButton_Enter(object sender, EventArgs e)
@@ -728,6 +809,7 @@ namespace ILP1101_Toolbox
 
         private void MenuStatusButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuStatusButton, StatusTab);
         }
 
         private void MenuStatusButton_Enter(object sender, EventArgs e)
@@ -736,6 +818,7 @@ namespace ILP1101_Toolbox
 
         private void MenuHelpButton_Click(object sender, EventArgs e)
         {
+            App_SelectMenuPage(MenuHelpButton, HelpTabPage);
         }
 
         private void MenuHelpButton_Enter(object sender, EventArgs e)
@@ -748,34 +831,82 @@ namespace ILP1101_Toolbox
 
         private void ENRadioButton_Click(object sender, EventArgs e)
         {
+            App_LanguageChange();
         }
 
         private void DERadioButton_Click(object sender, EventArgs e)
         {
+            App_LanguageChange();
         }
 
         private void PortDisconnectedTimer_Tick(object sender, EventArgs e)
         {
+            App_PortDisconnectionBlink();
         }
 
         private void MSBlinkTimer_Tick(object sender, EventArgs e)
         {
+            App_MSErrorBlinking();
         }
 
         private void StatusMonitorButton_Click(object sender, EventArgs e)
         {
+            App_StatusMonitorOnOff();
         }
 
         private void StatusMonOffTimer_Tick(object sender, EventArgs e)
         {
+            App_StatusMonitorOffBlink();
         }
 
         private void WrongPrinterTimer_Tick(object sender, EventArgs e)
         {
+            App_WrongPrinterImageBlink();
         }
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // English first; OldButton differs from NewButton so the Status title and highlight are set.
+            ENRadioButton.Checked = true;
+            OldButton = MenuHelpButton;
+            NewButton = MenuStatusButton;
+            App_LanguageChange();
+            App_SetMenuButtonColor();
+            MenuTab.SelectedTab = StatusTab;
+            App_LoadPortSettingsFromDisc();
+            DevIDPollTimer.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows a menu button's page: the button is highlighted through OldButton/NewButton and
+        /// the page title follows. Choosing the shown page again changes nothing but the page.
+        /// </summary>
+        public void App_SelectMenuPage(Button MenuButton, TabPage Page)
+        {
+            if (MenuButton != NewButton)
+            {
+                OldButton = NewButton;
+                NewButton = MenuButton;
+                App_SetMenuButtonColor();
+                App_ChangeTabPageLabel();
+            }
+            MenuTab.SelectedTab = Page;
+        }
+
+        // The help methods take the control's key by reference.
+        private void App_ShowServiceHelp(string HelpId, bool DisplayHelp)
+        {
+            App_DisplayHelp(ref HelpId, DisplayHelp);
+        }
+
+        private void App_ShowMediaCmdHelp(string HelpId, bool DisplayHelp)
+        {
+            App_DisplayMediaCmdInfo(ref HelpId, DisplayHelp);
+        }
+
+        private void App_ShowSettingsHelp(string HelpId, bool DisplayHelp)
+        {
+            App_DisplayPrintSettingsInfo(ref HelpId, DisplayHelp);
         }
     }
 }
