@@ -569,21 +569,7 @@ namespace ILP1101_Toolbox
 			StreamReader streamReader = null;
 			try
 			{
-				// Only one variant flag is expected to be set. If several are set, the last one
-				// checked wins. If none is set, the path stays null, File.Exists returns false,
-				// and USB is chosen.
-				if (Toolbox_ZENDANEX)
-				{
-					text = "ILP1100SeriesToolbox\\PortSetting.txt";
-				}
-				if (Toolbox_GALLAREX)
-				{
-					text = "C690Toolbox\\PortSetting.txt";
-				}
-				if (Toolbox_REA)
-				{
-					text = "ReaToolbox\\PortSetting.txt";
-				}
+				text = App_PortSettingsFileName();
 				if (File.Exists(text))
 				{
 					streamReader = new StreamReader(text);
@@ -635,6 +621,30 @@ namespace ILP1101_Toolbox
 					streamReader.Close();
 				}
 			}
+		}
+
+		/// <summary>
+		/// The branding's port settings file. Only one variant flag is expected to be set. If
+		/// several are set, the last one checked wins. If none is set, the path stays null,
+		/// File.Exists returns false, and USB is chosen. The separator is the system's, since
+		/// Mono's File.Exists does not take a backslash for one.
+		/// </summary>
+		public string App_PortSettingsFileName()
+		{
+			string text = null;
+			if (Toolbox_ZENDANEX)
+			{
+				text = "ILP1100SeriesToolbox\\PortSetting.txt";
+			}
+			if (Toolbox_GALLAREX)
+			{
+				text = "C690Toolbox\\PortSetting.txt";
+			}
+			if (Toolbox_REA)
+			{
+				text = "ReaToolbox\\PortSetting.txt";
+			}
+			return text == null ? null : text.Replace('\\', Path.DirectorySeparatorChar);
 		}
 
 		public void App_EWSLink()

@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -666,14 +669,42 @@ namespace ILP1101_Toolbox
 
         private void ManualLanConnectButton_Click(object sender, EventArgs e)
         {
+            string Address = ManualLanIPTextBox.Text.Trim();
+            string SerialNum = "";
+            if (!App_IsIPv4Address(Address))
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("String_InvalidIP"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            if (!Printer_EthReadPrinterNameAndCheckForILP1100(Address, ref SerialNum))
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("PrinterNotFoundText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            // Selecting the entry connects through LANSelectComboBox_SelectedIndexChanged.
+            string Entry = SerialNum + ">" + Address;
+            int Index = LANSelectComboBox.Items.IndexOf(Entry);
+            if (Index == -1)
+            {
+                Index = LANSelectComboBox.Items.Add(Entry);
+            }
+            if (LANSelectComboBox.SelectedIndex == Index)
+            {
+                App_ConnectNWPrinter();
+            }
+            LANSelectComboBox.SelectedIndex = Index;
         }
 
         private void ManualLANCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            ManualLanIPTextBox.Enabled = ManualLANCheckBox.Checked;
+            ManualLanConnectButton.Enabled = ManualLANCheckBox.Checked;
         }
 
         private void LANSelectComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            IPRadioButton.Checked = true;
+            App_ConnectNWPrinter();
         }
 
         private void LANScanButton_Click(object sender, EventArgs e)
@@ -690,10 +721,37 @@ namespace ILP1101_Toolbox
 
         private void USBPrinterListComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (USBPrinterListComboBox.SelectedIndex != -1)
+            {
+                string text = USBPrinterListComboBox.SelectedItem.ToString();
+                UserSelectedUSBPrinterStr = text.Substring(text.IndexOf(">", 0) + 1).Trim();
+                USBRadioButton.Checked = true;
+                if (RefreshUSBPort())
+                {
+                    App_SavePortSettingsToDisc();
+                }
+            }
         }
 
         private void USBScanButton_Click(object sender, EventArgs e)
         {
+            // Each serial port whose printer answers DEVID? with a supported printer is listed as
+            // "<serial>><port>", the form LANSelectComboBox uses.
+            DevIDPollTimer.Enabled = false;
+            Cursor = Cursors.WaitCursor;
+            string SelectedPort = UserSelectedUSBPrinterStr;
+            USBPrinterListComboBox.Items.Clear();
+            foreach (string PortName in SerialPort.GetPortNames())
+            {
+                UserSelectedUSBPrinterStr = PortName;
+                if (RefreshUSBPort() && USB_GetDeviceID(ref PrinterDevIDStr) == NO_ERROR && Printer_GetPrinterName(false))
+                {
+                    USBPrinterListComboBox.Items.Add(PrinterSerialNumStr + ">" + PortName);
+                }
+            }
+            UserSelectedUSBPrinterStr = SelectedPort;
+            Cursor = Cursors.Default;
+            DevIDPollTimer.Enabled = true;
         }
 
         private void EWSLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -714,6 +772,7 @@ namespace ILP1101_Toolbox
 
         private void DevIDPollTimer_Tick(object sender, EventArgs e)
         {
+            App_PollDevID();
         }
 
         private void MainMenuPanel_MouseEnter(object sender, EventArgs e)
@@ -891,6 +950,14 @@ namespace ILP1101_Toolbox
                 App_ChangeTabPageLabel();
             }
             MenuTab.SelectedTab = Page;
+        }
+
+        /// <summary>A dotted IPv4 address with four parts, such as 192.168.0.10.</summary>
+        public static bool App_IsIPv4Address(string Address)
+        {
+            IPAddress Parsed;
+            return Address.Split('.').Length == 4 && IPAddress.TryParse(Address, out Parsed)
+                && Parsed.AddressFamily == AddressFamily.InterNetwork;
         }
 
         // The help methods take the control's key by reference.

@@ -877,8 +877,8 @@ namespace ILP1101_Toolbox
         /// <summary>
         /// Accepts a printer only if its family's Toolbox_ flag is set and PrinterName equals a
         /// listed name exactly, case included. On a match it also sets the window title. The same
-        /// names are listed again in Printer_EthReadPrinterNameAndCheckForILP1100, and that list
-        /// does not follow changes here.
+        /// names are listed again in Printer_EthReadPrinterNameAndCheckForILP1100, which must
+        /// follow changes here.
         /// </summary>
         public bool Printer_DetectSupportedPrinter()
         {
@@ -988,7 +988,8 @@ namespace ILP1101_Toolbox
 
             if ((this.Toolbox_ZENDANEX &&((string.Equals(str_PrinterNameTemp, "ZENDANEXILP1101")) ||
                                           (string.Equals(str_PrinterNameTemp, "ZENDANEXILP1102")) ||
-                                          (string.Equals(str_PrinterNameTemp, "ZENDANEXILP1103"))))
+                                          (string.Equals(str_PrinterNameTemp, "ZENDANEXILP1103")) ||
+                                          (string.Equals(str_PrinterNameTemp, "ZENDANEXILP1104"))))
                 || (this.Toolbox_GALLAREX &&((string.Equals(str_PrinterNameTemp, "GODEXC690")) ||
                                           (string.Equals(str_PrinterNameTemp, "GODEXC690P"))))
                 || (this.Toolbox_REA &&((string.Equals(str_PrinterNameTemp, "REAColorJET-D")) ||
