@@ -25,10 +25,12 @@ namespace ILP1101_Toolbox
 
         private void StatusTab_Enter(object sender, EventArgs e)
         {
+            App_RefreshPrinterStatus(true, true);
         }
 
         private void StatusRefreshButton_Click(object sender, EventArgs e)
         {
+            App_RefreshPrinterStatus(true, true);
         }
 
         private void pictureBox7_Click(object sender, EventArgs e)
@@ -117,6 +119,7 @@ namespace ILP1101_Toolbox
 
         private void PrinterIDTab_Enter(object sender, EventArgs e)
         {
+            App_RefreshPrinterIDTab(true);
         }
 
         private void SettingsTab_Enter(object sender, EventArgs e)
@@ -455,6 +458,7 @@ namespace ILP1101_Toolbox
 
         private void InkTab_Enter(object sender, EventArgs e)
         {
+            App_RefreshSupplyStatusTab(true);
         }
 
         private void CInkInstalledLabel_Click(object sender, EventArgs e)
@@ -471,10 +475,14 @@ namespace ILP1101_Toolbox
 
         private void ErrorTab_Enter(object sender, EventArgs e)
         {
+            App_ShowErrorCode();
+            App_RefreshErrorCode(true);
         }
 
         private void GetErrorButton_Click(object sender, EventArgs e)
         {
+            App_ShowErrorCode();
+            App_RefreshErrorCode(true);
         }
 
         private void HelpTabPage_Enter(object sender, EventArgs e)

@@ -307,17 +307,6 @@ namespace ILP1101_Toolbox
                 MessageBox.Show(ex.Message, MessageBoxCaption + " Exception", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
-
-        public bool Printer_GetLearnInfo(bool WaitForIdle) { return false; }
-        public string Printer_GetPagesPrintedInLastJob() { return ""; }
-        public void Printer_GetPrinterFlowRev() { }
-        public void Printer_GetFirmwareVersion() { }
-        public void App_GetPrinterSKU() { }
-        public void App_MainMenuButtonControls(bool Enable) { }
-        public void App_RefreshErrorCode(bool ReadDevID) { }
-        public void Printer_Reports_TapSeq(int TapNum) { }
-        public void App_SendPrinterSettings() { }
-        public void Printer_GetIPAddress() { }
     }
 
     public class PPSInputForm : System.Windows.Forms.Form
