@@ -244,10 +244,11 @@ namespace ILP1101_Toolbox
             if (ErrorPageAutoSelect == true)
             {
                 // OldButton must take the current highlight before NewButton changes, so
-                // App_SetMenuButtonColor can restore its colour.
+                // App_SetMenuButtonColor can restore its colour and App_ChangeTabPageLabel sees a change.
                 OldButton = NewButton;
                 NewButton = MenuErrorButton;
                 App_SetMenuButtonColor();
+                App_ChangeTabPageLabel();
 
                 MenuTab.SelectedTab = ErrorTab;
                 ErrorPageAutoSelect = false;
