@@ -124,26 +124,46 @@ namespace ILP1101_Toolbox
 
         private void SettingsTab_Enter(object sender, EventArgs e)
         {
+            App_ReadPrinterSettings();
         }
 
         private void MarginImageButton_Click(object sender, EventArgs e)
         {
+            App_ShowMarginImage();
         }
 
         private void LoadDefaultPrintSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            App_SetPrintDefaultSettings();
         }
 
         private void SavePrintSettingsToDiscToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (Form1SaveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllText(Form1SaveFileDialog.FileName, App_PrintSettingsString() + Environment.NewLine);
+            }
         }
 
         private void LoadPrintSettingsFromDiscToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The values stay marked as changed until they are written to the printer.
+            if (Form1OpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    App_ShowPrintSettings(File.ReadAllLines(Form1OpenFileDialog.FileName)[0]);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("FileReadException"), LangRes[Module1.SelectedLanguage].GetString("ExceptionError"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
         }
 
         private void AutoLFCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(AutoLFCheckBox, AutoLFCheckBox.Checked != AutoLFSavedValue, null, "LFCheckBox");
         }
 
         private void AutoLFCheckBox_MouseEnter(object sender, EventArgs e)
@@ -158,6 +178,10 @@ namespace ILP1101_Toolbox
 
         private void AutoPPSCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            // A cancelled PPS dialog falls back to automatic, which the box then shows.
+            App_SetPPS(AutoPPSCheckBox.Checked);
+            AutoPPSCheckBox.Checked = PPSStage == 3;
+            App_MarkSettingChange(AutoPPSCheckBox, AutoPPSCheckBox.Checked != AutoPPSSavedValue, null, "PPSCheckBox");
         }
 
         private void AutoPPSCheckBox_MouseEnter(object sender, EventArgs e)
@@ -172,6 +196,7 @@ namespace ILP1101_Toolbox
 
         private void OverlapCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(OverlapCheckBox, OverlapCheckBox.Checked != OverlapSavedValue, null, "OverlapCheckBox");
         }
 
         private void OverlapCheckBox_MouseEnter(object sender, EventArgs e)
@@ -186,6 +211,7 @@ namespace ILP1101_Toolbox
 
         private void SlowPrintCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(SlowPrintCheckBox, SlowPrintCheckBox.Checked != SlowPrintSavedValue, null, "SlowPrintCheckBox");
         }
 
         private void SlowPrintCheckBox_MouseEnter(object sender, EventArgs e)
@@ -200,10 +226,12 @@ namespace ILP1101_Toolbox
 
         private void PrintSettingsProfileButton_Click(object sender, EventArgs e)
         {
+            App_LoadPrintSettingForm();
         }
 
         private void AutoCapUpDown_ValueChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(AutoCapUpDown, AutoCapUpDown.Value != AutoCapSavedValue, null, "AutoCap");
         }
 
         private void AutoCapUpDown_Enter(object sender, EventArgs e)
@@ -218,14 +246,17 @@ namespace ILP1101_Toolbox
 
         private void SettingsButton_Click(object sender, EventArgs e)
         {
+            App_SendPrinterSettings();
         }
 
         private void SettingsUploadButton_Click(object sender, EventArgs e)
         {
+            App_ReadPrinterSettings();
         }
 
         private void MediaTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            App_MediaTypeSelectionEvent();
         }
 
         private void MediaTypeComboBox_MouseEnter(object sender, EventArgs e)
@@ -240,10 +271,12 @@ namespace ILP1101_Toolbox
 
         private void ZHeightUpDown_ValueChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(ZHeightUpDown, ZHeightUpDown.Value != ZHeightSavedValue, null, null);
         }
 
         private void EjectModeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(EjectModeComboBox, EjectModeComboBox.SelectedIndex != EjectModeSavedIndex, EjectModeStarLabel, "EjectModeCombo");
         }
 
         private void EjectModeComboBox_MouseEnter(object sender, EventArgs e)
@@ -258,20 +291,24 @@ namespace ILP1101_Toolbox
 
         private void LeftMarginUpDown_ValueChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(LeftMarginUpDown, LeftMarginUpDown.Value != LeftMarginSavedValue, null, "LeftMargin");
         }
 
         private void LeftMarginUpDown_Enter(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("LeftMargin", true);
+            App_ShowMarginImageButton(true, MarginImageButton.Left, LeftMarginUpDown.Top);
         }
 
         private void LeftMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
+            App_ShowMarginImageButton(false, MarginImageButton.Left, LeftMarginUpDown.Top);
         }
 
         private void TearTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(TearTypeComboBox, TearTypeComboBox.SelectedIndex != TearTypeSavedIndex, TearTypeStarLabel, "TearTypeCombo");
         }
 
         private void TearTypeComboBox_MouseEnter(object sender, EventArgs e)
@@ -286,30 +323,36 @@ namespace ILP1101_Toolbox
 
         private void TopMarginUpDown_ValueChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(TopMarginUpDown, TopMarginUpDown.Value != TopMarginSavedValue, null, "TopMargin");
         }
 
         private void TopMarginUpDown_Enter(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("TopMargin", true);
+            App_ShowMarginImageButton(true, MarginImageButton.Left, TopMarginUpDown.Top);
         }
 
         private void TopMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
+            App_ShowMarginImageButton(false, MarginImageButton.Left, TopMarginUpDown.Top);
         }
 
         private void EjectMarginUpDown_ValueChanged(object sender, EventArgs e)
         {
+            App_MarkSettingChange(EjectMarginUpDown, EjectMarginUpDown.Value != EjectMarginSavedValue, null, "EjectMargin");
         }
 
         private void EjectMarginUpDown_Enter(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("EjectMargin", true);
+            App_ShowMarginImageButton(true, MarginImageButton.Left, EjectMarginUpDown.Top);
         }
 
         private void EjectMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
+            App_ShowMarginImageButton(false, MarginImageButton.Left, EjectMarginUpDown.Top);
         }
 
         private void CommandTab_Enter(object sender, EventArgs e)

@@ -309,11 +309,6 @@ namespace ILP1101_Toolbox
         }
     }
 
-    public class PPSInputForm : System.Windows.Forms.Form
-    {
-        public void PPSFormLanguageControl() { }
-    }
-
     public partial class ColorProfileForm
     {
         private void ColorProf_SaveColors() { }

@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -119,7 +121,84 @@ namespace ILP1101_Toolbox
         }
 
         public void Printer_Reports_TapSeq(int TapNum) { }
-        public void App_SendPrinterSettings() { }
+        /// <summary>
+        /// The settings as the printer takes them: media, height, eject, tear, left, top, eject
+        /// margin, auto-cap, auto LF, PPS stage (3 = automatic), overlap, slow print.
+        /// </summary>
+        public string App_PrintSettingsString()
+        {
+            int Stage = AutoPPSCheckBox.Checked ? 3 : Module1.UserDefinedPPS;
+            return string.Join(",", MediaTypeComboBox.SelectedIndex, ZHeightUpDown.Value.ToString(CultureInfo.InvariantCulture),
+                EjectModeComboBox.SelectedIndex, TearTypeComboBox.SelectedIndex,
+                LeftMarginUpDown.Value.ToString(CultureInfo.InvariantCulture), TopMarginUpDown.Value.ToString(CultureInfo.InvariantCulture),
+                EjectMarginUpDown.Value.ToString(CultureInfo.InvariantCulture), AutoCapUpDown.Value.ToString(CultureInfo.InvariantCulture),
+                AutoLFCheckBox.Checked ? 1 : 0, Stage, OverlapCheckBox.Checked ? 1 : 0, SlowPrintCheckBox.Checked ? 1 : 0);
+        }
+
+        /// <summary>
+        /// Puts settings in the App_PrintSettingsString form into the controls. The media type
+        /// goes after the tear type and before the eject mode, because it rebuilds the eject
+        /// modes. The PPS dialog is not opened for a stage that comes with the settings.
+        /// </summary>
+        public void App_ShowPrintSettings(string Settings)
+        {
+            string[] Values = Settings.Split(',');
+            int Stage = int.Parse(Values[9]);
+            TearTypeComboBox.SelectedIndex = int.Parse(Values[3]);
+            MediaTypeComboBox.SelectedIndex = int.Parse(Values[0]);
+            ZHeightUpDown.Value = decimal.Parse(Values[1], CultureInfo.InvariantCulture);
+            EjectModeComboBox.SelectedIndex = int.Parse(Values[2]);
+            LeftMarginUpDown.Value = decimal.Parse(Values[4], CultureInfo.InvariantCulture);
+            TopMarginUpDown.Value = decimal.Parse(Values[5], CultureInfo.InvariantCulture);
+            EjectMarginUpDown.Value = decimal.Parse(Values[6], CultureInfo.InvariantCulture);
+            AutoCapUpDown.Value = decimal.Parse(Values[7], CultureInfo.InvariantCulture);
+            AutoLFCheckBox.Checked = Values[8] == "1";
+            AutoPPSCheckBox.CheckedChanged -= AutoPPSCheckBox_CheckedChanged;
+            AutoPPSCheckBox.Checked = Stage == 3;
+            AutoPPSCheckBox.CheckedChanged += AutoPPSCheckBox_CheckedChanged;
+            App_ProcessPPSSetting(Stage);
+            PPSStage = Stage;
+            App_MarkSettingChange(AutoPPSCheckBox, AutoPPSCheckBox.Checked != AutoPPSSavedValue, null, "PPSCheckBox");
+            OverlapCheckBox.Checked = Values[10] == "1";
+            SlowPrintCheckBox.Checked = Values[11] == "1";
+        }
+
+        /// <summary>Reads the printer's settings into the controls, which then count as saved.</summary>
+        public void App_ReadPrinterSettings()
+        {
+            string Answer = Printer_Query("SETTINGS?");
+            if (!string.IsNullOrEmpty(Answer))
+            {
+                App_ShowPrintSettings(Answer);
+                App_SaveNewPrintSettings();
+            }
+        }
+
+        public void App_SendPrinterSettings()
+        {
+            if (Printer_Command("SETTINGS " + App_PrintSettingsString()))
+                App_SaveNewPrintSettings();
+            else
+                App_ShowCommandRefused();
+        }
+
+        public void App_ShowCommandRefused()
+        {
+            MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("CommandRefusedText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+
+        /// <summary>
+        /// Marks a settings control that differs from what the printer holds (LightGreen, and its
+        /// star label where it has one) and shows its help.
+        /// </summary>
+        public void App_MarkSettingChange(Control Setting, bool Changed, Label StarLabel, string HelpId)
+        {
+            Setting.BackColor = Changed ? Color.LightGreen : SystemColors.Window;
+            if (StarLabel != null)
+                StarLabel.Visible = Changed;
+            if (HelpId != null)
+                App_DisplayPrintSettingsInfo(ref HelpId, true);
+        }
         public void Printer_GetIPAddress() { }
     }
 }

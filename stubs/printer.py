@@ -58,7 +58,7 @@ class Printer:
         self.label_state = LOADED if o.roll_loaded else EMPTY
         self.at_output = 0
         self.sensor = "OFF"
-        self.settings = "0,15.0,1,0,0.0,0.0,0.0,5,1,3,0,0"
+        self.settings = "0,15,1,0,0,0,0,5,1,3,0,0"
         self.lfc = [0, 0, 0]
         self.roll = [int(v) for v in o.roll.split(",")]
         self.job_pages = o.last_job_pages

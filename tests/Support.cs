@@ -53,12 +53,13 @@ namespace ILP1101_Toolbox.Tests
         public static List<string> Dialogs(Action act, Action<Form> answer = null)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.OfType<Form>().ToList())
                 {
-                    if (open.Modal && !(open is Form1))
+                    if (open.Modal && !(open is Form1) && answered.Add(open))
                     {
                         FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         texts.Add(text != null ? (string)text.GetValue(open) : open.Text);
@@ -79,6 +80,37 @@ namespace ILP1101_Toolbox.Tests
                 timer.Stop();
             }
             return texts;
+        }
+
+        /// <summary>Answers a file dialog with a path, as a user types it and presses Open/Save.</summary>
+        public static Action<Form> FileName(string path)
+        {
+            return dialog =>
+            {
+                Controls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Controls(dialog).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            };
+        }
+
+        /// <summary>Answers one of the program's own dialogs: sets it up, then presses a button.</summary>
+        public static Action<Form> Press(string button, Action<Form> setUp = null)
+        {
+            return dialog =>
+            {
+                if (setUp != null)
+                    setUp(dialog);
+                Controls(dialog).OfType<Button>().First(b => b.Name == button).PerformClick();
+            };
+        }
+
+        public static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Controls(child))
+                    yield return grandChild;
+            }
         }
 
         public static string Lang(int language, string key)

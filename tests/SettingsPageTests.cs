@@ -1,0 +1,105 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ILP1101_Toolbox.Tests
+{
+    public class SettingsPageTests
+    {
+        [Fact]
+        public void ReadChangeMarkWriteAndReadBack()
+        {
+            using (StandIn printer = new StandIn())
+            using (Form1 form = SettingsPage())
+            {
+                NumericUpDown left = Ui.Get<NumericUpDown>(form, "LeftMarginUpDown");
+                ComboBox tear = Ui.Get<ComboBox>(form, "TearTypeComboBox");
+                Assert.Equal(SystemColors.Window, left.BackColor);
+                left.Value = 1.5m;
+                tear.SelectedIndex = 2;
+                Assert.Equal(Color.LightGreen, left.BackColor);
+                Assert.Equal(Color.LightGreen, tear.BackColor);
+                Assert.True(Ui.Get<Label>(form, "TearTypeStarLabel").Visible);
+
+                Ui.Click(form, "SettingsButton");
+                Assert.Equal(SystemColors.Window, left.BackColor);
+                Assert.False(Ui.Get<Label>(form, "TearTypeStarLabel").Visible);
+                Assert.Equal("0,15,1,2,1.5,0,0,5,1,3,0,0", printer.Query("SETTINGS?"));
+
+                left.Value = 0;
+                Ui.Click(form, "SettingsUploadButton");
+                Assert.Equal(1.5m, left.Value);
+                Assert.Equal(SystemColors.Window, left.BackColor);
+            }
+        }
+
+        [Fact]
+        public void DefaultsReachThePrinter()
+        {
+            using (StandIn printer = new StandIn())
+            using (Form1 form = SettingsPage())
+            {
+                Ui.Get<NumericUpDown>(form, "AutoCapUpDown").Value = 60;
+                Ui.Get<CheckBox>(form, "SlowPrintCheckBox").Checked = true;
+                Ui.Click(form, "SettingsButton");
+                Ui.Get<ToolStripMenuItem>(form, "LoadDefaultPrintSettingsToolStripMenuItem").PerformClick();
+                Assert.Equal("0,15,1,0,0,0,0,5,1,3,0,0", printer.Query("SETTINGS?"));
+            }
+        }
+
+        [Fact]
+        public void SavedFileLoadsBackAndIsWritten()
+        {
+            string file = Path.GetFullPath("settings-test.txt");
+            File.Delete(file);
+            using (StandIn printer = new StandIn())
+            using (Form1 form = SettingsPage())
+            {
+                NumericUpDown top = Ui.Get<NumericUpDown>(form, "TopMarginUpDown");
+                top.Value = -2.5m;
+                Ui.Dialogs(() => Ui.Get<ToolStripMenuItem>(form, "SavePrintSettingsToDiscToolStripMenuItem").PerformClick(), Ui.FileName(file));
+                top.Value = 3;
+                Ui.Click(form, "SettingsButton");
+                Ui.Dialogs(() => Ui.Get<ToolStripMenuItem>(form, "LoadPrintSettingsFromDiscToolStripMenuItem").PerformClick(), Ui.FileName(file));
+                Assert.Equal(-2.5m, top.Value);
+                Assert.Equal(Color.LightGreen, top.BackColor);
+                Ui.Click(form, "SettingsButton");
+                Assert.Equal("-2.5", printer.Query("SETTINGS?").Split(',')[5]);
+
+                File.WriteAllText(file, "not settings");
+                Assert.Equal(new[] { "Open", Ui.Lang(0, "FileReadException") },
+                    Ui.Dialogs(() => Ui.Get<ToolStripMenuItem>(form, "LoadPrintSettingsFromDiscToolStripMenuItem").PerformClick(), Ui.FileName(file)));
+            }
+        }
+
+        [Fact]
+        public void ManualPpsHighReachesThePrinterAndCancelGivesAutomatic()
+        {
+            using (StandIn printer = new StandIn())
+            using (Form1 form = SettingsPage())
+            {
+                CheckBox auto = Ui.Get<CheckBox>(form, "AutoPPSCheckBox");
+                Ui.Dialogs(() => auto.Checked = false, Ui.Press("OKButton", d => Ui.Controls(d).OfType<ComboBox>().Single().SelectedItem = "HIGH"));
+                Assert.False(auto.Checked);
+                Assert.EndsWith("(PPS = HIGH)", Ui.Text(form, "SettingsHelpDisplayLabel"));
+                Ui.Click(form, "SettingsButton");
+                Assert.Equal("2", printer.Query("SETTINGS?").Split(',')[9]);
+
+                auto.Checked = true;
+                Ui.Dialogs(() => auto.Checked = false, Ui.Press("CancelButton"));
+                Assert.True(auto.Checked);
+                Ui.Click(form, "SettingsButton");
+                Assert.Equal("3", printer.Query("SETTINGS?").Split(',')[9]);
+            }
+        }
+
+        static Form1 SettingsPage()
+        {
+            Form1 form = ConnectionTests.LanForm();
+            Ui.Page(form, "MenuSettingsButton");
+            return form;
+        }
+    }
+}
