@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Net;
@@ -357,10 +358,12 @@ namespace ILP1101_Toolbox
 
         private void CommandTab_Enter(object sender, EventArgs e)
         {
+            App_RefreshCommandTab();
         }
 
         private void PrintPosButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("PRINTPOS");
         }
 
         private void PrintPosButton_MouseEnter(object sender, EventArgs e)
@@ -375,6 +378,7 @@ namespace ILP1101_Toolbox
 
         private void AutoCutterButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("CUT");
         }
 
         private void AutoCutterButton_MouseEnter(object sender, EventArgs e)
@@ -389,6 +393,12 @@ namespace ILP1101_Toolbox
 
         private void SetHeightGapButton_Click(object sender, EventArgs e)
         {
+            // Cancel in the dialog leaves the height 0: nothing is sent.
+            App_LoadHeightGapForm();
+            if (Module1.UserDefinedLabelHeight != 0)
+            {
+                App_RunMediaCommand("SETLEARN " + Module1.UserDefinedLabelHeight.ToString("F1", CultureInfo.InvariantCulture) + "," + Module1.UserDefinedGapWidth.ToString("F1", CultureInfo.InvariantCulture));
+            }
         }
 
         private void SetHeightGapButton_MouseEnter(object sender, EventArgs e)
@@ -403,6 +413,7 @@ namespace ILP1101_Toolbox
 
         private void LFCalibButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("LFCAL");
         }
 
         private void LFCalibButton_MouseEnter(object sender, EventArgs e)
@@ -417,6 +428,7 @@ namespace ILP1101_Toolbox
 
         private void FormFeedButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("FORMFEED");
         }
 
         private void FormFeedButton_MouseEnter(object sender, EventArgs e)
@@ -431,6 +443,7 @@ namespace ILP1101_Toolbox
 
         private void LoadUnloadButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand(LabelRollLoaded == 0 ? "LOAD" : "UNLOAD");
         }
 
         private void LoadUnloadButton_MouseEnter(object sender, EventArgs e)
@@ -445,6 +458,10 @@ namespace ILP1101_Toolbox
 
         private void TeachButton_Click(object sender, EventArgs e)
         {
+            if (App_RunMediaCommand("TEACH") && Printer_GetLearnInfo(false))
+            {
+                MessageBox.Show(string.Format(LangRes[Module1.SelectedLanguage].GetString("TeachResultText"), LabelHeight.ToString("F1"), GapHeight.ToString("F1")), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void TeachButton_MouseEnter(object sender, EventArgs e)
@@ -459,6 +476,7 @@ namespace ILP1101_Toolbox
 
         private void ActivateGapButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("GAPSENSOR ON");
         }
 
         private void ActivateGapButton_MouseEnter(object sender, EventArgs e)
@@ -473,6 +491,7 @@ namespace ILP1101_Toolbox
 
         private void SensorStateButton_Click(object sender, EventArgs e)
         {
+            App_ShowPrinterAnswer("SENSOR?", "SensorReadingText");
         }
 
         private void SensorStateButton_MouseEnter(object sender, EventArgs e)
@@ -487,6 +506,7 @@ namespace ILP1101_Toolbox
 
         private void FindGapSensorButton_Click(object sender, EventArgs e)
         {
+            App_RunMediaCommand("FINDGAP");
         }
 
         private void FindGapSensorButton_MouseEnter(object sender, EventArgs e)

@@ -143,7 +143,20 @@ namespace ILP1101_Toolbox
             {
                 using (TcpClient Client = Socket_TCPConnect())
                 {
-                    Client.GetStream().Write(Data, 0, Data.Length);
+                    NetworkStream Stream = Client.GetStream();
+                    Stream.Write(Data, 0, Data.Length);
+                    // Waits until the printer has taken it all and closed its side, so that a
+                    // status read right after sees the command's effect.
+                    Client.Client.Shutdown(SocketShutdown.Send);
+                    try
+                    {
+                        while (Stream.ReadByte() != -1)
+                        {
+                        }
+                    }
+                    catch (IOException)
+                    {
+                    }
                 }
                 return true;
             }

@@ -182,6 +182,41 @@ namespace ILP1101_Toolbox
                 App_ShowCommandRefused();
         }
 
+        /// <summary>
+        /// Sends a media or service command and waits while the printer works on it. A refusal
+        /// (printer not idle, no link) gives a message and returns false.
+        /// </summary>
+        public bool App_RunPrinterCommand(string Cmd)
+        {
+            if (!Printer_Command(Cmd))
+            {
+                App_ShowCommandRefused();
+                return false;
+            }
+            Cursor = Cursors.WaitCursor;
+            Printer_WaitForStateChange(FTMS_PRINTING, FTMS_IDLE, 60000);
+            Cursor = Cursors.Default;
+            return true;
+        }
+
+        /// <summary>Runs a media command, then shows its effect on the Commands page.</summary>
+        public bool App_RunMediaCommand(string Cmd)
+        {
+            bool Sent = App_RunPrinterCommand(Cmd);
+            App_RefreshCommandTab();
+            return Sent;
+        }
+
+        /// <summary>Shows a query's answer in a message (text KEY with {0}); no answer: refused.</summary>
+        public void App_ShowPrinterAnswer(string Cmd, string TextKey)
+        {
+            string Answer = Printer_Query(Cmd);
+            if (string.IsNullOrEmpty(Answer))
+                App_ShowCommandRefused();
+            else
+                MessageBox.Show(string.Format(LangRes[Module1.SelectedLanguage].GetString(TextKey), Answer), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         public void App_ShowCommandRefused()
         {
             MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("CommandRefusedText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -145,7 +145,7 @@ namespace ILP1101_Toolbox.Tests
                 {
                     lock (Log)
                         Log.AppendLine(line);
-                    if (line.Contains("ready"))
+                    if (line.StartsWith("printer: ready:"))
                         ready.Set();
                 }
             }) { IsBackground = true }.Start();
