@@ -572,6 +572,21 @@ namespace ILP1101_Toolbox
 
         private void PrintPrnButton_Click(object sender, EventArgs e)
         {
+            // Each copy is a job of its own; the label counts the copies still to print.
+            if (PrintFileOpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                byte[] JobData = File.ReadAllBytes(PrintFileOpenFileDialog.FileName);
+                for (int Copy = (int)PrintCopiesUpDown.Value; Copy > 0; Copy--)
+                {
+                    PrintCopiesRemainingLabel.Text = Copy.ToString();
+                    Application.DoEvents();
+                    if (!App_PrintJob(JobData))
+                    {
+                        return;
+                    }
+                }
+                PrintCopiesRemainingLabel.Text = "0";
+            }
         }
 
         private void PrintPrnButton_MouseEnter(object sender, EventArgs e)
@@ -586,6 +601,7 @@ namespace ILP1101_Toolbox
 
         private void DiagnosticButton_Click(object sender, EventArgs e)
         {
+            App_DiagnosticReports();
         }
 
         private void DiagnosticButton_MouseEnter(object sender, EventArgs e)
@@ -600,6 +616,7 @@ namespace ILP1101_Toolbox
 
         private void PageCountButton_Click(object sender, EventArgs e)
         {
+            App_ShowPrinterAnswer("PAGECOUNT?", "PageCountText");
         }
 
         private void PageCountButton_MouseEnter(object sender, EventArgs e)
@@ -618,6 +635,7 @@ namespace ILP1101_Toolbox
 
         private void PenServiceButton_Click(object sender, EventArgs e)
         {
+            App_PrintheadService_TapSeq();
         }
 
         private void PenServiceButton_MouseEnter(object sender, EventArgs e)
@@ -632,6 +650,7 @@ namespace ILP1101_Toolbox
 
         private void ShelacButton_Click(object sender, EventArgs e)
         {
+            App_RunPrinterCommand("SHELAC");
         }
 
         private void ShelacButton_MouseEnter(object sender, EventArgs e)
@@ -650,6 +669,7 @@ namespace ILP1101_Toolbox
 
         private void PenUnCapButton_Click(object sender, EventArgs e)
         {
+            App_RunPrinterCommand("UNCAP");
         }
 
         private void PenUnCapButton_MouseEnter(object sender, EventArgs e)
@@ -668,6 +688,7 @@ namespace ILP1101_Toolbox
 
         private void PenCapButton_Click(object sender, EventArgs e)
         {
+            App_RunPrinterCommand("CAP");
         }
 
         private void PenCapButton_MouseEnter(object sender, EventArgs e)
@@ -686,6 +707,25 @@ namespace ILP1101_Toolbox
 
         private void APAButton_Click(object sender, EventArgs e)
         {
+            // The alignment ends in standby, or in a state that Printer_WaitForIdle reports in
+            // APA_ErrorCode.
+            if (!Printer_Command("APA"))
+            {
+                App_ShowCommandRefused();
+                return;
+            }
+            APA_ErrorCode = NO_ERROR;
+            Cursor = Cursors.WaitCursor;
+            Printer_WaitForIdle(500);
+            Cursor = Cursors.Default;
+            if (APA_ErrorCode == NO_ERROR)
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("APASuccessText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("APAFailedText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
         }
 
         private void APAButton_MouseEnter(object sender, EventArgs e)

@@ -231,19 +231,19 @@ namespace ILP1101_Toolbox
         // SNMPv1 GetRequest, community "public", for the device ID.
         private static byte[] SNMP_BuildGetRequest()
         {
-            byte[] VarBind = SNMP_TLV(0x30, SNMP_TLV(0x30, SNMP_Concat(SNMP_TLV(0x06, SNMPDevIDOid), SNMP_TLV(0x05))));
-            byte[] Pdu = SNMP_TLV(0xA0, SNMP_Concat(SNMP_TLV(0x02, 1), SNMP_TLV(0x02, 0), SNMP_TLV(0x02, 0), VarBind));
-            return SNMP_TLV(0x30, SNMP_Concat(SNMP_TLV(0x02, 0), SNMP_TLV(0x04, Encoding.ASCII.GetBytes("public")), Pdu));
+            byte[] VarBind = SNMP_TLV(0x30, SNMP_TLV(0x30, App_ConcatBytes(SNMP_TLV(0x06, SNMPDevIDOid), SNMP_TLV(0x05))));
+            byte[] Pdu = SNMP_TLV(0xA0, App_ConcatBytes(SNMP_TLV(0x02, 1), SNMP_TLV(0x02, 0), SNMP_TLV(0x02, 0), VarBind));
+            return SNMP_TLV(0x30, App_ConcatBytes(SNMP_TLV(0x02, 0), SNMP_TLV(0x04, Encoding.ASCII.GetBytes("public")), Pdu));
         }
 
         private static byte[] SNMP_TLV(byte Tag, params byte[] Value)
         {
             byte[] Len = Value.Length < 0x80 ? new byte[] { (byte)Value.Length }
                 : new byte[] { 0x82, (byte)(Value.Length >> 8), (byte)Value.Length };
-            return SNMP_Concat(new byte[] { Tag }, Len, Value);
+            return App_ConcatBytes(new byte[] { Tag }, Len, Value);
         }
 
-        private static byte[] SNMP_Concat(params byte[][] Parts)
+        private static byte[] App_ConcatBytes(params byte[][] Parts)
         {
             MemoryStream All = new MemoryStream();
             foreach (byte[] Part in Parts)
@@ -298,6 +298,20 @@ namespace ILP1101_Toolbox
             int Len = SNMP_Enter(Msg, ref Pos);
             Pos += Len;
             return Len;
+        }
+
+        /// <summary>
+        /// Sends a print job, framed by the PJL UEL before and after, over the link in use.
+        /// </summary>
+        public bool Printer_SendJob(byte[] JobData)
+        {
+            byte[] Uel = Encoding.ASCII.GetBytes("\x1b%-12345X");
+            byte[] Job = App_ConcatBytes(Uel, JobData, Uel);
+            if (USBRadioButton.Checked)
+                return USB_WriteBytes(Job);
+            else if (IPRadioButton.Checked)
+                return Socket_TCPSendBytes(Job);
+            return false;
         }
 
         /// <summary>Writes what App_LoadPortSettingsFromDisc reads: "USB:port" or "ETH:address".</summary>

@@ -120,7 +120,28 @@ namespace ILP1101_Toolbox
             PrevErrorTextBoxStr = ErrorTextBoxStr;
         }
 
-        public void Printer_Reports_TapSeq(int TapNum) { }
+        /// <summary>Prints report TapNum or runs that service routine.</summary>
+        public void Printer_Reports_TapSeq(int TapNum)
+        {
+            App_RunPrinterCommand("TAP " + TapNum);
+        }
+
+        /// <summary>
+        /// Prints one copy of a job when the printer is idle and waits until it is printed;
+        /// a refusal gives a message and returns false.
+        /// </summary>
+        public bool App_PrintJob(byte[] JobData)
+        {
+            if (!App_RefreshPrinterPort() || Printer_WaitForIdle(10) != FTMS_IDLE || !Printer_SendJob(JobData))
+            {
+                App_ShowCommandRefused();
+                return false;
+            }
+            Cursor = Cursors.WaitCursor;
+            Printer_WaitForStateChange(FTMS_PRINTING, FTMS_IDLE, 600000);
+            Cursor = Cursors.Default;
+            return true;
+        }
         /// <summary>
         /// The settings as the printer takes them: media, height, eject, tear, left, top, eject
         /// margin, auto-cap, auto LF, PPS stage (3 = automatic), overlap, slow print.
