@@ -744,14 +744,42 @@ namespace ILP1101_Toolbox
 
         private void LFCSaveButton_Click(object sender, EventArgs e)
         {
+            if (Form1SaveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllText(Form1SaveFileDialog.FileName, App_LFCValuesString() + Environment.NewLine);
+            }
         }
 
         private void LFCWriteButton_Click(object sender, EventArgs e)
         {
+            // All three values go together.
+            if (Printer_Command("LFC " + App_LFCValuesString()))
+            {
+                Diameter = (int)DiameterUpDown.Value;
+                RunoutAmp = (int)AmpUpDown.Value;
+                RunoutPhase = (int)PhaseUpDown.Value;
+            }
+            else
+            {
+                App_ShowCommandRefused();
+            }
         }
 
         private void LFCReadButton_Click(object sender, EventArgs e)
         {
+            string Answer = Printer_Query("LFC?");
+            if (string.IsNullOrEmpty(Answer))
+            {
+                App_ShowCommandRefused();
+                return;
+            }
+            float[] Values = App_ParseNumbers(Answer);
+            Diameter = (int)Values[0];
+            RunoutAmp = (int)Values[1];
+            RunoutPhase = (int)Values[2];
+            DiameterUpDown.Value = Diameter;
+            AmpUpDown.Value = RunoutAmp;
+            PhaseUpDown.Value = RunoutPhase;
         }
 
         private void CostPerCopyButton_Click(object sender, EventArgs e)
@@ -1061,6 +1089,12 @@ namespace ILP1101_Toolbox
                 App_ChangeTabPageLabel();
             }
             MenuTab.SelectedTab = Page;
+        }
+
+        /// <summary>The LF calibration fields as the printer takes them: diameter,amplitude,phase.</summary>
+        public string App_LFCValuesString()
+        {
+            return DiameterUpDown.Value + "," + AmpUpDown.Value + "," + PhaseUpDown.Value;
         }
 
         /// <summary>A dotted IPv4 address with four parts, such as 192.168.0.10.</summary>

@@ -153,7 +153,10 @@ namespace ILP1101_Toolbox.Tests
                 throw new InvalidOperationException("stand-in printer did not start: " + Log);
         }
 
-        /// <summary>Asks the stand-in over TCP 9100, as a test's own look at its state.</summary>
+        /// <summary>
+        /// Sends the stand-in a command over TCP 9100 (a test's own look at its state); returns
+        /// the answer of a query, null for a command.
+        /// </summary>
         public string Query(string command)
         {
             using (TcpClient client = new TcpClient("127.0.0.1", 9100))
@@ -161,6 +164,7 @@ namespace ILP1101_Toolbox.Tests
                 NetworkStream stream = client.GetStream();
                 byte[] data = Encoding.ASCII.GetBytes(command + "\n");
                 stream.Write(data, 0, data.Length);
+                client.Client.Shutdown(SocketShutdown.Send);
                 return new StreamReader(stream).ReadLine();
             }
         }
