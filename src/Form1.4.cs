@@ -196,6 +196,7 @@ namespace ILP1101_Toolbox
 			CostPerCopyButton.Text = LangRes[Module1.SelectedLanguage].GetString("CostCalculateText");
 			EstimateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("EstimationText");
 			MaterialCostLabel.Text = LangRes[Module1.SelectedLanguage].GetString("NoLabelCostText");
+			KVolMlLabel.Text = string.Format(LangRes[Module1.SelectedLanguage].GetString("CartridgeVolumeText"), InkCartridgeVolumeMl);
 		}
 
 		public void App_LoadHeightGapForm()

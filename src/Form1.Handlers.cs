@@ -784,18 +784,63 @@ namespace ILP1101_Toolbox
 
         private void CostPerCopyButton_Click(object sender, EventArgs e)
         {
+            // The ink the printed copy used (ml of K, C, M, Y), each at its cartridge's price per ml.
+            if (!CostPrnPrinted)
+            {
+                App_ShowCostStepOrder();
+                return;
+            }
+            string Answer = Printer_Query("INKUSE?");
+            if (string.IsNullOrEmpty(Answer))
+            {
+                App_ShowCommandRefused();
+                return;
+            }
+            float[] InkMl = App_ParseNumbers(Answer);
+            Label[] InkLabels = { KmlLabel, CmlLabel, MmlLabel, YmlLabel };
+            decimal Cost = 0;
+            for (int i = 0; i < 4; i++)
+            {
+                InkLabels[i].Text = "KCMY"[i] + ": " + InkMl[i].ToString("F3") + " ml";
+                Cost += (decimal)InkMl[i] * CostInkPrices[i] / InkCartridgeVolumeMl;
+            }
+            CostValueLabel.Text = Cost.ToString("F4") + " " + CostCurrencyStr;
+            CalcCostTickPicBox.Visible = true;
         }
 
         private void CostFileSelectButton_Click(object sender, EventArgs e)
         {
+            if (CostInkPrices == null)
+            {
+                App_ShowCostStepOrder();
+            }
+            else if (PrintFileOpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                PrnFilePathTextBox.Text = PrintFileOpenFileDialog.FileName;
+                SelectPrnTickPicBox.Visible = true;
+                PrintTickPicBox.Visible = false;
+                CostPrnPrinted = false;
+            }
         }
 
         private void PriceOKButton_Click(object sender, EventArgs e)
         {
+            CostInkPrices = new decimal[] { KPriceUpDown.Value, CPriceUpDown.Value, MPriceUpDown.Value, YPriceUpDown.Value };
+            CostCurrencyStr = USDRadioButton.Checked ? USDRadioButton.Text : EuroRadioButton.Text;
+            PriceTickPicBox.Visible = true;
         }
 
         private void CostSendPrnButton_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(PrnFilePathTextBox.Text))
+            {
+                App_ShowCostStepOrder();
+            }
+            else if (App_PrintJob(File.ReadAllBytes(PrnFilePathTextBox.Text)))
+            {
+                PrintTickPicBox.Visible = true;
+                CostPrnPrinted = true;
+            }
         }
 
         private void IPRadioButton_CheckedChanged(object sender, EventArgs e)
@@ -1089,6 +1134,11 @@ namespace ILP1101_Toolbox
                 App_ChangeTabPageLabel();
             }
             MenuTab.SelectedTab = Page;
+        }
+
+        public void App_ShowCostStepOrder()
+        {
+            MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("CostStepOrderText"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
 
         /// <summary>The LF calibration fields as the printer takes them: diameter,amplitude,phase.</summary>

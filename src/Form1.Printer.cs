@@ -8,6 +8,15 @@ namespace ILP1101_Toolbox
 {
     public partial class Form1
     {
+        // Ink in one cartridge, in ml: a fixed value of the toolbox (the nominal fill it assumes
+        // for every colour), shown in KVolMlLabel. No printer reports it.
+        public const decimal InkCartridgeVolumeMl = 42m;
+
+        // The cost per copy page's steps: the prices and currency taken, and the PRN file printed.
+        public decimal[] CostInkPrices;
+        public string CostCurrencyStr;
+        public bool CostPrnPrinted;
+
         /// <summary>
         /// Sends a query over the link in use (Printer_GetResponse) and returns the printer's
         /// answer line, or "" without one.
