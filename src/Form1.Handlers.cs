@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Net;
+using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Windows.Forms;
 
@@ -893,14 +894,64 @@ namespace ILP1101_Toolbox
 
         private void LANScanButton_Click(object sender, EventArgs e)
         {
+            // Each IPv4 adapter that is up (loopback aside) is shown, and the device ID GET goes to its
+            // broadcast address.
+            DevIDPollTimer.Enabled = false;
+            Cursor = Cursors.WaitCursor;
+            string Adapters = "";
+            int Found = 0;
+            foreach (NetworkInterface Adapter in NetworkInterface.GetAllNetworkInterfaces())
+            {
+                if (Adapter.OperationalStatus != OperationalStatus.Up || Adapter.NetworkInterfaceType == NetworkInterfaceType.Loopback)
+                {
+                    continue;
+                }
+                foreach (UnicastIPAddressInformation Unicast in Adapter.GetIPProperties().UnicastAddresses)
+                {
+                    if (Unicast.Address.AddressFamily == AddressFamily.InterNetwork)
+                    {
+                        Adapters += Adapter.Description + " > " + Unicast.Address + "/" + Unicast.IPv4Mask + Environment.NewLine;
+                        byte[] Broadcast = Unicast.Address.GetAddressBytes();
+                        byte[] Mask = Unicast.IPv4Mask.GetAddressBytes();
+                        for (int i = 0; i < 4; i++)
+                        {
+                            Broadcast[i] |= (byte)~Mask[i];
+                        }
+                        Found += App_ScanLANPrinters(new IPAddress(Broadcast));
+                    }
+                }
+            }
+            NWCableWarningLabel.Visible = Adapters == "";
+            SystemIPSubnetLabel.Text = Adapters == "" ? LangRes[Module1.SelectedLanguage].GetString("String_NoActiveAdapter") : Adapters.Trim();
+            Cursor = Cursors.Default;
+            DevIDPollTimer.Enabled = true;
+            if (Found == 0)
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("String_NoPrinterFound"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void ManualIPButton_Click(object sender, EventArgs e)
         {
+            string Address = ManualIPTextBox.Text.Trim();
+            if (!App_IsIPv4Address(Address))
+            {
+                MessageBox.Show(LangRes[Module1.SelectedLanguage].GetString("String_InvalidIP"), MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            else if (Printer_Command("SETIP " + Address))
+            {
+                Printer_GetIPAddress();
+            }
+            else
+            {
+                App_ShowCommandRefused();
+            }
         }
 
         private void ManualIPCheckBox_CheckedChanged(object sender, EventArgs e)
         {
+            ManualIPTextBox.Enabled = ManualIPCheckBox.Checked;
+            ManualIPButton.Enabled = ManualIPCheckBox.Checked;
         }
 
         private void USBPrinterListComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -940,6 +991,7 @@ namespace ILP1101_Toolbox
 
         private void EWSLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            App_EWSLink();
         }
 
         private void ColorcontextMenuStrip1_Click(object sender, EventArgs e)

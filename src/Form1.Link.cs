@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Net;
@@ -221,6 +222,36 @@ namespace ILP1101_Toolbox
                 DevIDStr = "";
             }
             return string.IsNullOrEmpty(DevIDStr) ? ERR_TIMEOUT : NO_ERROR;
+        }
+
+        /// <summary>
+        /// Sends the device ID GET to a broadcast address and returns the address of every
+        /// agent that answers within the time-out.
+        /// </summary>
+        public static List<string> SNMP_DiscoverPrinters(IPAddress Broadcast)
+        {
+            List<string> Found = new List<string>();
+            using (UdpClient Client = new UdpClient())
+            {
+                byte[] Request = SNMP_BuildGetRequest();
+                Client.EnableBroadcast = true;
+                Client.Client.ReceiveTimeout = LinkTimeoutMs;
+                Client.Send(Request, Request.Length, new IPEndPoint(Broadcast, SNMPPort));
+                try
+                {
+                    while (true)
+                    {
+                        IPEndPoint Peer = null;
+                        Client.Receive(ref Peer);
+                        if (!Found.Contains(Peer.Address.ToString()))
+                            Found.Add(Peer.Address.ToString());
+                    }
+                }
+                catch (SocketException)
+                {
+                }
+            }
+            return Found;
         }
 
         public void SNMP_DiscoverdPrinterGetDeviceID(ref string DevIDStr, string IPAddress)

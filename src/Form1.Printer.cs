@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Net;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -264,6 +265,33 @@ namespace ILP1101_Toolbox
             if (HelpId != null)
                 App_DisplayPrintSettingsInfo(ref HelpId, true);
         }
-        public void Printer_GetIPAddress() { }
+        /// <summary>
+        /// Lists every supported printer that answers the device ID GET sent to Broadcast in
+        /// LANSelectComboBox as "serial>address"; returns how many it added.
+        /// </summary>
+        public int App_ScanLANPrinters(IPAddress Broadcast)
+        {
+            int Count = 0;
+            foreach (string Address in SNMP_DiscoverPrinters(Broadcast))
+            {
+                string SerialNum = "";
+                if (Printer_EthReadPrinterNameAndCheckForILP1100(Address, ref SerialNum) && !LANSelectComboBox.Items.Contains(SerialNum + ">" + Address))
+                {
+                    LANSelectComboBox.Items.Add(SerialNum + ">" + Address);
+                    Count++;
+                }
+            }
+            return Count;
+        }
+
+        /// <summary>The printer's IP address into PrinterIPAddressLabel: over LAN the address in
+        /// use, over USB the printer's own answer.</summary>
+        public void Printer_GetIPAddress()
+        {
+            if (IPRadioButton.Checked)
+                PrinterIPAddressLabel.Text = SNMPAgentIPAddressStr;
+            else
+                PrinterIPAddressLabel.Text = Printer_Query("IP?");
+        }
     }
 }
