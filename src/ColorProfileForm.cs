@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
@@ -100,6 +101,7 @@ namespace ILP1101_Toolbox
             this.ColorProfDefaultButton.TabIndex = 2;
             this.ColorProfDefaultButton.Text = "LOAD DEFAULT COLOR SETTINGS";
             this.ColorProfDefaultButton.UseVisualStyleBackColor = true;
+            this.ColorProfDefaultButton.Click += new EventHandler(this.ColorProfDefaultButton_Click);
             this.ColorSaveFileDialog.DefaultExt = "txt";
             this.ColorSaveFileDialog.Filter = "Text Files | *.txt";
             this.ColorSaveFileDialog.InitialDirectory = "c:\\";
@@ -134,6 +136,46 @@ namespace ILP1101_Toolbox
         private void ColorProfLoadButton_Click(object sender, EventArgs e)
         {
             this.ColorProf_ReadColors();
+        }
+
+        private void ColorProfDefaultButton_Click(object sender, EventArgs e)
+        {
+            // The colours the designer gives the main window.
+            using (Form1 form = new Form1())
+            {
+                base.Owner.BackColor = form.BackColor;
+                base.Owner.ForeColor = form.ForeColor;
+            }
+        }
+
+        /// <summary>Saves the main window's background and text colour (ARGB), a line each.</summary>
+        private void ColorProf_SaveColors()
+        {
+            if (this.ColorSaveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                File.WriteAllLines(this.ColorSaveFileDialog.FileName, new string[] { base.Owner.BackColor.ToArgb().ToString(), base.Owner.ForeColor.ToArgb().ToString() });
+            }
+        }
+
+        /// <summary>Applies a saved profile to the main window; a file that cannot be read changes nothing.</summary>
+        private void ColorProf_ReadColors()
+        {
+            if (this.ColorOpenFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    string[] lines = File.ReadAllLines(this.ColorOpenFileDialog.FileName);
+                    System.Drawing.Color back = System.Drawing.Color.FromArgb(int.Parse(lines[0]));
+                    System.Drawing.Color text = System.Drawing.Color.FromArgb(int.Parse(lines[1]));
+                    base.Owner.BackColor = back;
+                    base.Owner.ForeColor = text;
+                }
+                catch (Exception)
+                {
+                    Form1 owner = (Form1)base.Owner;
+                    MessageBox.Show(owner.LangRes[Module1.SelectedLanguage].GetString("FileReadException"), owner.LangRes[Module1.SelectedLanguage].GetString("ExceptionError"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
         }
     }
 }

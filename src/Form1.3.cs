@@ -491,7 +491,8 @@ namespace ILP1101_Toolbox
 		}
 		public void App_LoadColorProfileForm()
 		{
-			new ColorProfileForm().ShowDialog();
+			// The dialog reads and sets the main window's colours through its Owner.
+			new ColorProfileForm().ShowDialog(this);
 		}
 		/// <summary>
 		/// Re-reads the menu captions from the current language each time, so a language change

@@ -1000,10 +1000,22 @@ namespace ILP1101_Toolbox
 
         private void backgroundColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ColorDialog Dialog = new ColorDialog();
+            Dialog.Color = BackColor;
+            if (Dialog.ShowDialog() == DialogResult.OK)
+            {
+                BackColor = Dialog.Color;
+            }
         }
 
         private void textColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ColorDialog Dialog = new ColorDialog();
+            Dialog.Color = ForeColor;
+            if (Dialog.ShowDialog() == DialogResult.OK)
+            {
+                ForeColor = Dialog.Color;
+            }
         }
 
         private void DevIDPollTimer_Tick(object sender, EventArgs e)
@@ -1122,6 +1134,7 @@ namespace ILP1101_Toolbox
 
         private void ToolboxColorProfileButton_Click(object sender, EventArgs e)
         {
+            App_LoadColorProfileForm();
         }
 
         private void ENRadioButton_Click(object sender, EventArgs e)
@@ -1168,6 +1181,7 @@ namespace ILP1101_Toolbox
             App_LanguageChange();
             App_SetMenuButtonColor();
             MenuTab.SelectedTab = StatusTab;
+            ContextMenuStrip = ColorcontextMenuStrip1;
             App_LoadPortSettingsFromDisc();
             DevIDPollTimer.Enabled = true;
         }

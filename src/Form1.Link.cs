@@ -366,10 +366,4 @@ namespace ILP1101_Toolbox
             }
         }
     }
-
-    public partial class ColorProfileForm
-    {
-        private void ColorProf_SaveColors() { }
-        private void ColorProf_ReadColors() { }
-    }
 }
