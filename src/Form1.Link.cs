@@ -22,29 +22,29 @@ namespace ILP1101_Toolbox
         private static readonly byte[] SNMPDevIDOid = { 0x2B, 6, 1, 4, 1, 11, 2, 3, 9, 1, 1, 7, 0 };
 
         /// <summary>
-        /// Opens the selected serial port when it is closed (or another port was chosen) and tells
-        /// whether the printer on it answers.
+        /// Tells whether the printer on the selected serial port answers. A port that is closed,
+        /// another than the one chosen, or no longer answering (the printer was unplugged and
+        /// plugged in again) is opened anew.
         /// </summary>
         public bool RefreshUSBPort()
         {
+            string DevID = "";
+            if (USBPort != null && USBPort.IsOpen && USBPort.PortName == UserSelectedUSBPrinterStr
+                && USB_GetDeviceID(ref DevID) == NO_ERROR)
+                return true;
             try
             {
-                if (USBPort == null || !USBPort.IsOpen || USBPort.PortName != UserSelectedUSBPrinterStr)
-                {
-                    if (USBPort != null)
-                        USBPort.Close();
-                    USBPort = null;
-                    if (string.IsNullOrEmpty(UserSelectedUSBPrinterStr))
-                        return false;
-                    SerialPort Port = new SerialPort(UserSelectedUSBPrinterStr, 115200, Parity.None, 8, StopBits.One);
-                    Port.ReadTimeout = LinkTimeoutMs;
-                    Port.WriteTimeout = LinkTimeoutMs;
-                    Port.NewLine = "\n";
-                    Port.Encoding = Encoding.GetEncoding("iso-8859-1");
-                    Port.Open();
-                    USBPort = Port;
-                }
-                string DevID = "";
+                if (USBPort != null)
+                    USBPort.Close();
+                USBPort = null;
+                if (string.IsNullOrEmpty(UserSelectedUSBPrinterStr))
+                    return false;
+                USBPort = new SerialPort(UserSelectedUSBPrinterStr, 115200, Parity.None, 8, StopBits.One);
+                USBPort.ReadTimeout = LinkTimeoutMs;
+                USBPort.WriteTimeout = LinkTimeoutMs;
+                USBPort.NewLine = "\n";
+                USBPort.Encoding = Encoding.GetEncoding("iso-8859-1");
+                USBPort.Open();
                 if (USB_GetDeviceID(ref DevID) != NO_ERROR)
                     return false;
                 USBDeviceNameStr = USBPort.PortName;
@@ -52,9 +52,6 @@ namespace ILP1101_Toolbox
             }
             catch (Exception)
             {
-                if (USBPort != null)
-                    USBPort.Close();
-                USBPort = null;
                 return false;
             }
         }
@@ -167,14 +164,25 @@ namespace ILP1101_Toolbox
             }
         }
 
+        // Connects within the time-out; a non-blocking connect waited for with Poll, which needs
+        // no thread-pool thread.
         private TcpClient Socket_TCPConnect()
         {
             TcpClient Client = new TcpClient();
-            if (!Client.ConnectAsync(SNMPAgentIPAddressStr, TCPPrintPort).Wait(LinkTimeoutMs))
+            Client.Client.Blocking = false;
+            try
+            {
+                Client.Client.Connect(IPAddress.Parse(SNMPAgentIPAddressStr), TCPPrintPort);
+            }
+            catch (SocketException ex) when (ex.SocketErrorCode == SocketError.WouldBlock || ex.SocketErrorCode == SocketError.InProgress)
+            {
+            }
+            if (!Client.Client.Poll(LinkTimeoutMs * 1000, SelectMode.SelectWrite) || Client.Client.GetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Error) is int Error && Error != 0)
             {
                 Client.Close();
                 throw new SocketException((int)SocketError.TimedOut);
             }
+            Client.Client.Blocking = true;
             Client.ReceiveTimeout = LinkTimeoutMs;
             Client.SendTimeout = LinkTimeoutMs;
             return Client;

@@ -16,9 +16,29 @@ namespace ILP1101_Toolbox.Tests
     {
         public const string PortSettingFile = "ILP1100SeriesToolbox/PortSetting.txt";
 
+        static System.Windows.Forms.Timer guard;
+        static bool answering;
+
         /// <summary>Starts the main window as Program does, with no saved port setting.</summary>
         public static Form1 Start(bool KeepPortSetting = false)
         {
+            if (guard == null)
+            {
+                // A dialog no test answers would stop the run: it is closed and named instead.
+                guard = new System.Windows.Forms.Timer { Interval = 3000 };
+                guard.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.OfType<Form>().ToList())
+                    {
+                        if (open.Modal && !answering)
+                        {
+                            Console.Error.WriteLine("unexpected dialog closed: " + open.Text);
+                            open.Close();
+                        }
+                    }
+                };
+                guard.Start();
+            }
             if (!KeepPortSetting && File.Exists(PortSettingFile))
                 File.Delete(PortSettingFile);
             Form1 form = new Form1();
@@ -71,12 +91,14 @@ namespace ILP1101_Toolbox.Tests
                 }
             };
             timer.Start();
+            answering = true;
             try
             {
                 act();
             }
             finally
             {
+                answering = false;
                 timer.Stop();
             }
             return texts;
