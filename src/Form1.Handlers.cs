@@ -19,6 +19,11 @@ namespace ILP1101_Toolbox
 
         private void MenuTab_Deselecting(object sender, TabControlCancelEventArgs e)
         {
+            // Leaving the Settings page: the next visit reads the settings again.
+            if (e.TabPage == SettingsTab)
+            {
+                SettingsTabRead = false;
+            }
         }
 
         private void StatusTab_Click(object sender, EventArgs e)
@@ -126,7 +131,13 @@ namespace ILP1101_Toolbox
 
         private void SettingsTab_Enter(object sender, EventArgs e)
         {
-            App_ReadPrinterSettings();
+            // Mono raises Enter again for clicks inside the page, which must not undo the user's
+            // changes: the settings are read once each time the page is opened.
+            if (!SettingsTabRead)
+            {
+                SettingsTabRead = true;
+                App_ReadPrinterSettings();
+            }
         }
 
         private void MarginImageButton_Click(object sender, EventArgs e)
@@ -305,7 +316,8 @@ namespace ILP1101_Toolbox
         private void LeftMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
-            App_ShowMarginImageButton(false, MarginImageButton.Left, LeftMarginUpDown.Top);
+            // A click on the margin image button has moved the focus to it: it stays for that click.
+            App_ShowMarginImageButton(ActiveControl == MarginImageButton, MarginImageButton.Left, LeftMarginUpDown.Top);
         }
 
         private void TearTypeComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -337,7 +349,8 @@ namespace ILP1101_Toolbox
         private void TopMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
-            App_ShowMarginImageButton(false, MarginImageButton.Left, TopMarginUpDown.Top);
+            // A click on the margin image button has moved the focus to it: it stays for that click.
+            App_ShowMarginImageButton(ActiveControl == MarginImageButton, MarginImageButton.Left, TopMarginUpDown.Top);
         }
 
         private void EjectMarginUpDown_ValueChanged(object sender, EventArgs e)
@@ -354,7 +367,8 @@ namespace ILP1101_Toolbox
         private void EjectMarginUpDown_Leave(object sender, EventArgs e)
         {
             App_ShowSettingsHelp("", false);
-            App_ShowMarginImageButton(false, MarginImageButton.Left, EjectMarginUpDown.Top);
+            // A click on the margin image button has moved the focus to it: it stays for that click.
+            App_ShowMarginImageButton(ActiveControl == MarginImageButton, MarginImageButton.Left, EjectMarginUpDown.Top);
         }
 
         private void CommandTab_Enter(object sender, EventArgs e)

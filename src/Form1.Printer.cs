@@ -18,6 +18,8 @@ namespace ILP1101_Toolbox
         public string CostCurrencyStr;
         public bool CostPrnPrinted;
 
+        public bool SettingsTabRead;        // The Settings page has read the printer's settings since it was opened
+
         /// <summary>
         /// Sends a query over the link in use (Printer_GetResponse) and returns the printer's
         /// answer line, or "" without one.
@@ -189,7 +191,7 @@ namespace ILP1101_Toolbox
             AutoPPSCheckBox.CheckedChanged += AutoPPSCheckBox_CheckedChanged;
             App_ProcessPPSSetting(Stage);
             PPSStage = Stage;
-            App_MarkSettingChange(AutoPPSCheckBox, AutoPPSCheckBox.Checked != AutoPPSSavedValue, null, "PPSCheckBox");
+            App_MarkSettingChange(AutoPPSCheckBox, AutoPPSCheckBox.Checked != AutoPPSSavedValue, null, null);
             OverlapCheckBox.Checked = Values[10] == "1";
             SlowPrintCheckBox.Checked = Values[11] == "1";
         }
