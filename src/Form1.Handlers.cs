@@ -19,11 +19,8 @@ namespace ILP1101_Toolbox
 
         private void MenuTab_Deselecting(object sender, TabControlCancelEventArgs e)
         {
-            // Leaving the Settings page: the next visit reads the settings again.
-            if (e.TabPage == SettingsTab)
-            {
-                SettingsTabRead = false;
-            }
+            // The page is left: its next visit refreshes it again.
+            OpenedTabPage = null;
         }
 
         private void StatusTab_Click(object sender, EventArgs e)
@@ -32,7 +29,10 @@ namespace ILP1101_Toolbox
 
         private void StatusTab_Enter(object sender, EventArgs e)
         {
-            App_RefreshPrinterStatus(true, true);
+            if (App_TabPageOpened(StatusTab))
+            {
+                App_RefreshPrinterStatus(true, true);
+            }
         }
 
         private void StatusRefreshButton_Click(object sender, EventArgs e)
@@ -126,16 +126,16 @@ namespace ILP1101_Toolbox
 
         private void PrinterIDTab_Enter(object sender, EventArgs e)
         {
-            App_RefreshPrinterIDTab(true);
+            if (App_TabPageOpened(PrinterIDTab))
+            {
+                App_RefreshPrinterIDTab(true);
+            }
         }
 
         private void SettingsTab_Enter(object sender, EventArgs e)
         {
-            // Mono raises Enter again for clicks inside the page, which must not undo the user's
-            // changes: the settings are read once each time the page is opened.
-            if (!SettingsTabRead)
+            if (App_TabPageOpened(SettingsTab))
             {
-                SettingsTabRead = true;
                 App_ReadPrinterSettings();
             }
         }
@@ -373,7 +373,10 @@ namespace ILP1101_Toolbox
 
         private void CommandTab_Enter(object sender, EventArgs e)
         {
-            App_RefreshCommandTab();
+            if (App_TabPageOpened(CommandTab))
+            {
+                App_RefreshCommandTab();
+            }
         }
 
         private void PrintPosButton_Click(object sender, EventArgs e)
@@ -536,7 +539,10 @@ namespace ILP1101_Toolbox
 
         private void InkTab_Enter(object sender, EventArgs e)
         {
-            App_RefreshSupplyStatusTab(true);
+            if (App_TabPageOpened(InkTab))
+            {
+                App_RefreshSupplyStatusTab(true);
+            }
         }
 
         private void CInkInstalledLabel_Click(object sender, EventArgs e)
@@ -553,8 +559,11 @@ namespace ILP1101_Toolbox
 
         private void ErrorTab_Enter(object sender, EventArgs e)
         {
-            App_ShowErrorCode();
-            App_RefreshErrorCode(true);
+            if (App_TabPageOpened(ErrorTab))
+            {
+                App_ShowErrorCode();
+                App_RefreshErrorCode(true);
+            }
         }
 
         private void GetErrorButton_Click(object sender, EventArgs e)
@@ -566,7 +575,10 @@ namespace ILP1101_Toolbox
         private void HelpTabPage_Enter(object sender, EventArgs e)
         {
             // The help page ships beside the program; the designer's C:\ path exists on no user's machine.
-            webBrowser1.Navigate(Path.Combine(Application.StartupPath, "ilp1101help.html"));
+            if (App_TabPageOpened(HelpTabPage))
+            {
+                webBrowser1.Navigate(Path.Combine(Application.StartupPath, "ilp1101help.html"));
+            }
         }
 
         private void label43_Click(object sender, EventArgs e)
@@ -1198,6 +1210,19 @@ namespace ILP1101_Toolbox
             ContextMenuStrip = ColorcontextMenuStrip1;
             App_LoadPortSettingsFromDisc();
             DevIDPollTimer.Enabled = true;
+        }
+
+        /// <summary>
+        /// True the first time a page's Enter comes after the page was opened. Mono raises a
+        /// page's Enter again for clicks inside it; refreshing then would undo the user's changes
+        /// and swallow the click.
+        /// </summary>
+        private bool App_TabPageOpened(TabPage Page)
+        {
+            if (OpenedTabPage == Page)
+                return false;
+            OpenedTabPage = Page;
+            return true;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace ILP1101_Toolbox
         public string CostCurrencyStr;
         public bool CostPrnPrinted;
 
-        public bool SettingsTabRead;        // The Settings page has read the printer's settings since it was opened
+        public TabPage OpenedTabPage;       // The page refreshed since it was opened (App_TabPageOpened)
 
         /// <summary>
         /// Sends a query over the link in use (Printer_GetResponse) and returns the printer's
