@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Globalization;
-using System.IO;
 using System.Net;
 using System.Windows.Forms;
 
@@ -149,9 +148,7 @@ namespace ILP1101_Toolbox
                 App_ShowCommandRefused();
                 return false;
             }
-            Cursor = Cursors.WaitCursor;
-            Printer_WaitForStateChange(FTMS_PRINTING, FTMS_IDLE, 600000);
-            Cursor = Cursors.Default;
+            App_WaitWhilePrinting(600000);
             return true;
         }
         /// <summary>
@@ -226,10 +223,16 @@ namespace ILP1101_Toolbox
                 App_ShowCommandRefused();
                 return false;
             }
-            Cursor = Cursors.WaitCursor;
-            Printer_WaitForStateChange(FTMS_PRINTING, FTMS_IDLE, 60000);
-            Cursor = Cursors.Default;
+            App_WaitWhilePrinting(60000);
             return true;
+        }
+
+        // Waits, with the wait cursor, while the printer works on what it was sent.
+        private void App_WaitWhilePrinting(uint TimeoutMilliSec)
+        {
+            Cursor = Cursors.WaitCursor;
+            Printer_WaitForStateChange(FTMS_PRINTING, FTMS_IDLE, TimeoutMilliSec);
+            Cursor = Cursors.Default;
         }
 
         /// <summary>Runs a media command, then shows its effect on the Commands page.</summary>

@@ -92,12 +92,15 @@ namespace ILP1101_Toolbox.Tests
             }
         }
 
-        /// <summary>The main window connected over LAN to the stand-in on 127.0.0.1.</summary>
-        internal static Form1 LanForm()
+        /// <summary>The main window connected over LAN to the stand-in on 127.0.0.1, on a page.</summary>
+        internal static Form1 LanForm(string menuButton = null)
         {
             Directory.CreateDirectory("ILP1100SeriesToolbox");
             File.WriteAllText(Ui.PortSettingFile, "ETH:127.0.0.1\n");
-            return Ui.Start(KeepPortSetting: true);
+            Form1 form = Ui.Start(KeepPortSetting: true);
+            if (menuButton != null)
+                Ui.Page(form, menuButton);
+            return form;
         }
     }
 }

@@ -13,7 +13,7 @@ namespace ILP1101_Toolbox.Tests
             string file = Path.GetFullPath("cost-test.prn");
             File.WriteAllText(file, new string('K', 40) + new string('C', 10) + new string('M', 20) + new string('Y', 30) + "\f");
             using (new StandIn())
-            using (Form1 form = CostPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuInkCostButton"))
             {
                 Ui.Get<NumericUpDown>(form, "KPriceUpDown").Value = 30;
                 foreach (string price in new[] { "CPriceUpDown", "MPriceUpDown", "YPriceUpDown" })
@@ -36,7 +36,7 @@ namespace ILP1101_Toolbox.Tests
         [Fact]
         public void StepsOutOfOrderGiveTheMessage()
         {
-            using (Form1 form = CostPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuInkCostButton"))
             {
                 string message = Ui.Lang(0, "CostStepOrderText");
                 Assert.Equal(new[] { message }, Ui.Dialogs(() => Ui.Click(form, "CostFileSelectButton")));
@@ -44,13 +44,6 @@ namespace ILP1101_Toolbox.Tests
                 Ui.Click(form, "PriceOKButton");
                 Assert.Equal(new[] { message }, Ui.Dialogs(() => Ui.Click(form, "CostPerCopyButton")));
             }
-        }
-
-        static Form1 CostPage()
-        {
-            Form1 form = ConnectionTests.LanForm();
-            Ui.Page(form, "MenuInkCostButton");
-            return form;
         }
     }
 }

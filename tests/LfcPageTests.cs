@@ -10,7 +10,7 @@ namespace ILP1101_Toolbox.Tests
         public void ReadWriteAndReadBackTheCalibration()
         {
             using (StandIn printer = new StandIn("--roll-loaded --roll 120,35,40"))
-            using (Form1 form = LfcPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuLFCButton"))
             {
                 printer.Query("LFCAL");
                 System.Threading.Thread.Sleep(600);
@@ -33,7 +33,7 @@ namespace ILP1101_Toolbox.Tests
         {
             string file = Path.GetFullPath("lfc-test.txt");
             File.Delete(file);
-            using (Form1 form = LfcPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuLFCButton"))
             {
                 Ui.Get<NumericUpDown>(form, "DiameterUpDown").Value = 12;
                 Ui.Get<NumericUpDown>(form, "AmpUpDown").Value = -7;
@@ -41,13 +41,6 @@ namespace ILP1101_Toolbox.Tests
                 Ui.Dialogs(() => Ui.Click(form, "LFCSaveButton"), Ui.FileName(file));
                 Assert.Equal("12,-7,180", File.ReadAllText(file).Trim());
             }
-        }
-
-        static Form1 LfcPage()
-        {
-            Form1 form = ConnectionTests.LanForm();
-            Ui.Page(form, "MenuLFCButton");
-            return form;
         }
     }
 }

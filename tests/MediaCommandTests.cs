@@ -16,7 +16,7 @@ namespace ILP1101_Toolbox.Tests
         public void ButtonRunsItsCommand(string button, string command, string query, string expected)
         {
             using (StandIn printer = new StandIn("--roll-loaded --sku 2"))
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Ui.Click(form, button);
                 Assert.Contains("command '" + command + "'", printer.Log.ToString());
@@ -28,7 +28,7 @@ namespace ILP1101_Toolbox.Tests
         public void FindGapOnMediaWithoutGapsSetsTheError()
         {
             using (StandIn printer = new StandIn("--roll-loaded --media continuous"))
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Ui.Click(form, "FindGapSensorButton");
                 form.App_RefreshErrorCode(true);
@@ -40,7 +40,7 @@ namespace ILP1101_Toolbox.Tests
         public void LoadAndUnloadFollowTheRoll()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Assert.Equal(Ui.Lang(0, "LoadText"), Ui.Text(form, "LoadUnloadButton"));
                 Ui.Click(form, "LoadUnloadButton");
@@ -55,7 +55,7 @@ namespace ILP1101_Toolbox.Tests
         public void SensorStateAndTeachShowTheirReadings()
         {
             using (StandIn printer = new StandIn("--roll-loaded --label 76.2,2.5"))
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Assert.Equal(new[] { "Sensor reading: OFF,0" }, Ui.Dialogs(() => Ui.Click(form, "SensorStateButton")));
                 Assert.Equal(new[] { "Learned label height: 76.2 mm, gap: 2.5 mm" }, Ui.Dialogs(() => Ui.Click(form, "TeachButton")));
@@ -66,7 +66,7 @@ namespace ILP1101_Toolbox.Tests
         public void HeightGapDialogSendsOnOkAndNothingOnCancel()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Ui.Dialogs(() => Ui.Click(form, "SetHeightGapButton"), Ui.Press("OKButton", d =>
                 {
@@ -84,18 +84,11 @@ namespace ILP1101_Toolbox.Tests
         public void FaultStateRefusesWithAMessageAndSendsNothing()
         {
             using (StandIn printer = new StandIn("--state 14 --roll-loaded"))
-            using (Form1 form = CommandPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuCommandsButton"))
             {
                 Assert.Equal(new[] { Ui.Lang(0, "CommandRefusedText") }, Ui.Dialogs(() => Ui.Click(form, "FormFeedButton")));
                 Assert.DoesNotContain("FORMFEED", printer.Log.ToString());
             }
-        }
-
-        static Form1 CommandPage()
-        {
-            Form1 form = ConnectionTests.LanForm();
-            Ui.Page(form, "MenuCommandsButton");
-            return form;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace ILP1101_Toolbox.Tests
         public void EveryReportAndServiceLevelReachesThePrinterWithItsNumber()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
             {
                 ComboBox reports = Ui.Get<ComboBox>(form, "ReportsComboBox");
                 for (int i = 0; i < reports.Items.Count; i++)
@@ -37,7 +37,7 @@ namespace ILP1101_Toolbox.Tests
         public void ServiceRoutineRunsUntilThePrinterIsIdle(string button, string command)
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
             {
                 Ui.Click(form, button);
                 Assert.Contains("command '" + command + "'", printer.Log.ToString());
@@ -51,7 +51,7 @@ namespace ILP1101_Toolbox.Tests
             string file = Path.GetFullPath("two-pages.prn");
             File.WriteAllText(file, "KCMY label one\fKCMY label two\f");
             using (StandIn printer = new StandIn("--page-count 10"))
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
             {
                 Ui.Get<NumericUpDown>(form, "PrintCopiesUpDown").Value = 2;
                 Ui.Dialogs(() => Ui.Click(form, "PrintPrnButton"), Ui.FileName(file));
@@ -64,10 +64,10 @@ namespace ILP1101_Toolbox.Tests
         public void PenAlignmentReportsSuccessAndFailureWithAPenMissing()
         {
             using (new StandIn())
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
                 Assert.Equal(new[] { Ui.Lang(0, "APASuccessText") }, Ui.Dialogs(() => Ui.Click(form, "APAButton")));
             using (new StandIn("--pen-missing C"))
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
                 Assert.Equal(new[] { Ui.Lang(0, "APAFailedText") }, Ui.Dialogs(() => Ui.Click(form, "APAButton")));
         }
 
@@ -75,18 +75,11 @@ namespace ILP1101_Toolbox.Tests
         public void FaultStateRefusesWithAMessage()
         {
             using (StandIn printer = new StandIn("--state 15"))
-            using (Form1 form = ServicePage())
+            using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
             {
                 Assert.Equal(new[] { Ui.Lang(0, "CommandRefusedText") }, Ui.Dialogs(() => Ui.Click(form, "PenCapButton")));
                 Assert.DoesNotContain("'CAP'", printer.Log.ToString());
             }
-        }
-
-        static Form1 ServicePage()
-        {
-            Form1 form = ConnectionTests.LanForm();
-            Ui.Page(form, "ServiceCmdButton");
-            return form;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ILP1101_Toolbox.Tests
         public void ReadChangeMarkWriteAndReadBack()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = SettingsPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuSettingsButton"))
             {
                 NumericUpDown left = Ui.Get<NumericUpDown>(form, "LeftMarginUpDown");
                 ComboBox tear = Ui.Get<ComboBox>(form, "TearTypeComboBox");
@@ -39,7 +39,7 @@ namespace ILP1101_Toolbox.Tests
         public void DefaultsReachThePrinter()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = SettingsPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuSettingsButton"))
             {
                 Ui.Get<NumericUpDown>(form, "AutoCapUpDown").Value = 60;
                 Ui.Get<CheckBox>(form, "SlowPrintCheckBox").Checked = true;
@@ -55,7 +55,7 @@ namespace ILP1101_Toolbox.Tests
             string file = Path.GetFullPath("settings-test.txt");
             File.Delete(file);
             using (StandIn printer = new StandIn())
-            using (Form1 form = SettingsPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuSettingsButton"))
             {
                 NumericUpDown top = Ui.Get<NumericUpDown>(form, "TopMarginUpDown");
                 top.Value = -2.5m;
@@ -78,7 +78,7 @@ namespace ILP1101_Toolbox.Tests
         public void ManualPpsHighReachesThePrinterAndCancelGivesAutomatic()
         {
             using (StandIn printer = new StandIn())
-            using (Form1 form = SettingsPage())
+            using (Form1 form = ConnectionTests.LanForm("MenuSettingsButton"))
             {
                 CheckBox auto = Ui.Get<CheckBox>(form, "AutoPPSCheckBox");
                 Ui.Dialogs(() => auto.Checked = false, Ui.Press("OKButton", d => Ui.Controls(d).OfType<ComboBox>().Single().SelectedItem = "HIGH"));
@@ -93,13 +93,6 @@ namespace ILP1101_Toolbox.Tests
                 Ui.Click(form, "SettingsButton");
                 Assert.Equal("3", printer.Query("SETTINGS?").Split(',')[9]);
             }
-        }
-
-        static Form1 SettingsPage()
-        {
-            Form1 form = ConnectionTests.LanForm();
-            Ui.Page(form, "MenuSettingsButton");
-            return form;
         }
     }
 }
