@@ -151,6 +151,7 @@ namespace ILP1101_Toolbox
             App_WaitWhilePrinting(600000);
             return true;
         }
+
         /// <summary>
         /// The settings as the printer takes them: media, height, eject, tear, left, top, eject
         /// margin, auto-cap, auto LF, PPS stage (3 = automatic), overlap, slow print.
@@ -270,6 +271,7 @@ namespace ILP1101_Toolbox
             if (HelpId != null)
                 App_DisplayPrintSettingsInfo(ref HelpId, true);
         }
+
         /// <summary>
         /// Lists every supported printer that answers the device ID GET sent to Broadcast in
         /// LANSelectComboBox as "serial>address"; returns how many it added.
