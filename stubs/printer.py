@@ -15,6 +15,7 @@ import argparse
 import math
 import os
 import pty
+import select
 import socket
 import sys
 import threading
@@ -247,7 +248,9 @@ class Printer:
 
 
 class Stream:
-    """Splits one link's bytes into command lines and UEL-framed jobs."""
+    """Splits one link's bytes into command lines and UEL-framed jobs. Inside a job, a UEL
+    directly followed by another UEL or by an @PJL line does not end it (a PJL job's own
+    frame); a UEL followed by anything else ends it, and so does the end of the link's data."""
 
     def __init__(self, printer, reply):
         self.p, self.reply, self.buf, self.job = printer, reply, b"", None
@@ -256,13 +259,20 @@ class Stream:
         self.buf += data
         while True:
             if self.job is not None:
-                end = self.buf.find(UEL)
+                end = self.buf.find(UEL, self.job)
                 if end < 0:
                     return
-                self.p.job(self.job + self.buf[:end])
-                self.job, self.buf = None, self.buf[end + len(UEL):]
+                after = self.buf[end + len(UEL):]
+                if after.startswith(UEL) or after.startswith(b"@PJL"):
+                    self.job = end + len(UEL)   # the job's own frame: it goes on
+                    continue
+                if UEL.startswith(after) or b"@PJL".startswith(after):
+                    self.job = end              # what follows is not known yet
+                    return
+                self.print_job(self.buf[:end])
+                self.buf = after
             elif self.buf.startswith(UEL):
-                self.job, self.buf = b"", self.buf[len(UEL):]
+                self.job, self.buf = 0, self.buf[len(UEL):]
             else:
                 nl = self.buf.find(b"\n")
                 uel = self.buf.find(UEL)
@@ -277,6 +287,21 @@ class Stream:
                     if answer is not None:
                         self.reply((answer + "\n").encode("latin-1"))
 
+    def end(self):
+        """The link's data has ended: a job still open is printed, up to a last UEL."""
+        if self.job is not None:
+            self.print_job(self.buf[:-len(UEL)] if self.buf.endswith(UEL) else self.buf)
+            self.buf = b""
+
+    def print_job(self, data):
+        """Prints a job without its inner UELs and the @PJL lines that follow each of them."""
+        self.job, parts = None, []
+        for part in data.split(UEL):
+            while part.startswith(b"@PJL"):
+                part = part.partition(b"\n")[2]
+            parts.append(part)
+        self.p.job(b"".join(parts))
+
 
 def serve_tcp(printer, srv):
     while True:
@@ -290,6 +315,7 @@ def tcp_client(printer, conn):
         while True:
             data = conn.recv(65536)
             if not data:
+                stream.end()
                 return
             stream.feed(data)
 
@@ -308,6 +334,9 @@ def serve_tty(printer, master):
     stream = Stream(printer, lambda b: os.write(master, b))
     while True:
         try:
+            if not select.select([master], [], [], 0.5)[0]:
+                stream.end()            # no more data for now: the link's data has ended
+                continue
             stream.feed(os.read(master, 65536))
         except OSError:       # no reader on the other side yet
             time.sleep(0.05)

@@ -9,9 +9,9 @@ namespace ILP1101_Toolbox.Tests
         [Fact]
         public void WizardGivesTheInkCostOfOneCopy()
         {
-            // 40 K, 10 C, 20 M and 30 Y drops of 0.001 ml each, one page
+            // 40 K, 10 C, 20 M and 30 Y drops of 0.001 ml each, one page, in a driver's PJL frame
             string file = Path.GetFullPath("cost-test.prn");
-            File.WriteAllText(file, new string('K', 40) + new string('C', 10) + new string('M', 20) + new string('Y', 30) + "\f");
+            File.WriteAllText(file, "\x1b%-12345X@PJL JOB\n" + new string('K', 40) + new string('C', 10) + new string('M', 20) + new string('Y', 30) + "\f\x1b%-12345X");
             using (new StandIn())
             using (Form1 form = ConnectionTests.LanForm("MenuInkCostButton"))
             {

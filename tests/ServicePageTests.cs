@@ -49,7 +49,8 @@ namespace ILP1101_Toolbox.Tests
         public void PrnFilePrintsItsCopiesAndThePageCountGrows()
         {
             string file = Path.GetFullPath("two-pages.prn");
-            File.WriteAllText(file, "KCMY label one\fKCMY label two\f");
+            // framed as a driver's print-to-file writes it: UEL, @PJL line, pages, UEL
+            File.WriteAllText(file, "\x1b%-12345X@PJL JOB\nKCMY label one\fKCMY label two\f\x1b%-12345X");
             using (StandIn printer = new StandIn("--page-count 10"))
             using (Form1 form = ConnectionTests.LanForm("ServiceCmdButton"))
             {
