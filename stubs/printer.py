@@ -253,6 +253,7 @@ class Stream:
     frame); a UEL followed by anything else ends it, and so does the end of the link's data."""
 
     def __init__(self, printer, reply):
+        # job: None outside a job; inside one, where in buf to look for its next UEL
         self.p, self.reply, self.buf, self.job = printer, reply, b"", None
 
     def feed(self, data):
@@ -270,7 +271,7 @@ class Stream:
                     self.job = end              # what follows is not known yet
                     return
                 self.print_job(self.buf[:end])
-                self.buf = after
+                self.job, self.buf = None, after
             elif self.buf.startswith(UEL):
                 self.job, self.buf = 0, self.buf[len(UEL):]
             else:
@@ -291,11 +292,11 @@ class Stream:
         """The link's data has ended: a job still open is printed, up to a last UEL."""
         if self.job is not None:
             self.print_job(self.buf[:-len(UEL)] if self.buf.endswith(UEL) else self.buf)
-            self.buf = b""
+            self.job, self.buf = None, b""
 
     def print_job(self, data):
         """Prints a job without its inner UELs and the @PJL lines that follow each of them."""
-        self.job, parts = None, []
+        parts = []
         for part in data.split(UEL):
             while part.startswith(b"@PJL"):
                 part = part.partition(b"\n")[2]
