@@ -799,6 +799,8 @@ namespace ILP1101_Toolbox
 			if ((MediaTypeComboBox.SelectedIndex != (int)MEDIA_TYPE_COMBO.CUTSHEET) && 
 				(MediaTypeComboBox.SelectedIndex != (int)MEDIA_TYPE_COMBO.LINERFREE))
 			{
+				// The cut sheet floor goes back to the standard one, so a lower height can be shown.
+				ZHeightUpDown.Minimum = StandardDownValue;
 				ZHeightUpDown.Enabled = false;
 			}
 			else
@@ -839,6 +841,9 @@ namespace ILP1101_Toolbox
 			}
 
 			// 05-24-12 -- Change Eject Modes for Cut Sheets
+			// The selection (for cut sheets the forced after-each-label above) is put back after
+			// the rebuild, within the modes left.
+			int EjectModeIndex = EjectModeComboBox.SelectedIndex;
 			EjectModeComboBox.Items.Clear();
 			// string.Equals is ordinal and case sensitive, so the combo text must match exactly.
 			if (string.Equals(MediaTypeComboBox.Text, "CutSheet"))
@@ -855,6 +860,7 @@ namespace ILP1101_Toolbox
 				EjectModeComboBox.Items.Add("After Job");
 				EjectModeComboBox.Items.Add("Continuous");
 			}
+			EjectModeComboBox.SelectedIndex = Math.Min(EjectModeIndex, EjectModeComboBox.Items.Count - 1);
 
 			string id = "MediaTypeCombo";
 			App_DisplayPrintSettingsInfo(ref id, true);

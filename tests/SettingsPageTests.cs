@@ -36,6 +36,30 @@ namespace ILP1101_Toolbox.Tests
         }
 
         [Fact]
+        public void CutSheetForcesEjectAfterEachLabelAndOtherMediaKeepTheEjectMode()
+        {
+            using (StandIn printer = new StandIn())
+            using (Form1 form = ConnectionTests.LanForm("MenuSettingsButton"))
+            {
+                ComboBox media = Ui.Get<ComboBox>(form, "MediaTypeComboBox");
+                ComboBox eject = Ui.Get<ComboBox>(form, "EjectModeComboBox");
+                media.SelectedIndex = 1;
+                Assert.Equal("After Job", eject.Text);
+                Assert.False(Ui.Get<Label>(form, "EjectModeStarLabel").Visible);
+                media.SelectedIndex = 3;
+                Assert.Equal("After Each Label", eject.Text);
+                Ui.Click(form, "SettingsButton");
+                Assert.StartsWith("3,297,0,", printer.Query("SETTINGS?"));
+
+                media.SelectedIndex = 1;
+                printer.Query("SETTINGS 1,15,2,0,0,0,0,5,1,3,0,0");
+                Ui.Click(form, "SettingsUploadButton");
+                Assert.Equal(15, Ui.Get<NumericUpDown>(form, "ZHeightUpDown").Value);
+                Assert.Equal("Continuous", eject.Text);
+            }
+        }
+
+        [Fact]
         public void DefaultsReachThePrinter()
         {
             using (StandIn printer = new StandIn())
