@@ -469,6 +469,8 @@ namespace ILP1101_Toolbox
 			// the indices must exist in the combo lists, or the assignment throws.
 			this.MediaTypeComboBox.SelectedIndex = 0;
 			this.TearTypeComboBox.SelectedIndex = 0;
+			// The eject modes are rebuilt for the default tear type (auto peel leaves only one).
+			this.App_MediaTypeSelectionEvent();
 			this.EjectModeComboBox.SelectedIndex = 1;
 			this.LeftMarginUpDown.Value = (decimal)num;
 			this.TopMarginUpDown.Value = (decimal)num;

@@ -68,6 +68,9 @@ namespace ILP1101_Toolbox.Tests
                 Ui.Get<NumericUpDown>(form, "AutoCapUpDown").Value = 60;
                 Ui.Get<CheckBox>(form, "SlowPrintCheckBox").Checked = true;
                 Ui.Click(form, "SettingsButton");
+                // Auto peel leaves one eject mode when the media type changes; the defaults need three.
+                Ui.Get<ComboBox>(form, "TearTypeComboBox").SelectedIndex = 2;
+                Ui.Get<ComboBox>(form, "MediaTypeComboBox").SelectedIndex = 1;
                 Ui.Get<ToolStripMenuItem>(form, "LoadDefaultPrintSettingsToolStripMenuItem").PerformClick();
                 Assert.Equal("0,15,1,0,0,0,0,5,1,3,0,0", printer.Query("SETTINGS?"));
             }
