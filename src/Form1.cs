@@ -135,17 +135,17 @@ namespace ILP1101_Toolbox
                 if (USBRadioButton.Checked == true)
                 {
                     // Over USB the request goes through Printer_SendCommand, including its idle
-                    // wait, before the read.
-                    Printer_SendCommand(RespCmdStr);
-                    RespVal = USB_ReadBytes(RespBuffer, (uint)ExpectedSize);
+                    // wait; only a request that was sent is read back.
+                    if (Printer_SendCommand(RespCmdStr))
+                        RespVal = USB_ReadBytes(RespBuffer, (uint)ExpectedSize);
                 }
                 else if (IPRadioButton.Checked == true)
                 {
                     RespVal = Socket_TCPGetPrinterResponse(RespBuffer, (uint)ExpectedSize, RespCmdStr);
                 }
 
-                // RespVal stays 0 when neither USB nor IP is selected, which makes the method
-                // return false.
+                // RespVal stays 0 when neither USB nor IP is selected, or the USB request was not
+                // sent, which makes the method return false.
                 if (RespVal > 0)
                 {
                     /* Append NULL char at the end of response string */

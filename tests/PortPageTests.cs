@@ -38,7 +38,7 @@ namespace ILP1101_Toolbox.Tests
             }
         }
 
-        static Form1 UsbForm()
+        internal static Form1 UsbForm()
         {
             Directory.CreateDirectory("ILP1100SeriesToolbox");
             File.WriteAllText(Ui.PortSettingFile, "USB:/dev/ttyUSB0\n");

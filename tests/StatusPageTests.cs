@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +22,22 @@ namespace ILP1101_Toolbox.Tests
                 Assert.Equal(Ui.Lang(0, "YesText"), Ui.Text(form, "RollLoadedLabel"));
                 Assert.Equal(Ui.Lang(0, "TeachOkText"), Ui.Text(form, "TeachStatusLabel"));
                 Assert.Equal(Ui.Lang(0, "LabelLoadedText"), Ui.Text(form, "LabelStateLabel"));
+            }
+        }
+
+        [Fact]
+        public void PrinterIdPageOverUsbInAFaultStateSendsNoQueryAndWaitsForNoAnswer()
+        {
+            using (StandIn printer = new StandIn(Printer + " --tty /dev/ttyUSB0 --state 14"))
+            using (Form1 form = PortPageTests.UsbForm())
+            {
+                form.App_PollDevID();
+                Stopwatch watch = Stopwatch.StartNew();
+                Ui.Page(form, "MenuIDButton");
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 999);
+                Assert.Equal("SN0001", Ui.Text(form, "SerialLabel"));
+                Assert.Equal(Ui.Lang(0, "UnknownText"), Ui.Text(form, "FlowLabel"));
+                Assert.DoesNotContain("FLOW?", printer.Log.ToString());
             }
         }
 
