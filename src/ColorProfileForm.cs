@@ -106,7 +106,7 @@ namespace ILP1101_Toolbox
             this.ColorSaveFileDialog.Filter = "Text Files | *.txt";
             this.ColorSaveFileDialog.InitialDirectory = "c:\\";
             this.ColorSaveFileDialog.Title = "Select Color Profile name";
-            this.ColorOpenFileDialog.DefaultExt = "*.txt";
+            this.ColorOpenFileDialog.DefaultExt = "txt";
             this.ColorOpenFileDialog.Filter = "Text Files | *.txt";
             this.ColorOpenFileDialog.InitialDirectory = "c:\\";
             base.AutoScaleDimensions = new System.Drawing.SizeF(10f, 18f);

@@ -446,6 +446,7 @@ namespace ILP1101_Toolbox
 			PPSInputForm pPSInputForm = new PPSInputForm();
 			pPSInputForm.PPSFormLanguageControl();
 			pPSInputForm.ShowDialog();
+			pPSInputForm.Dispose();
 			// If the dialog leaves UserDefinedPPS outside 0 to 2 (for example, it was cancelled
 			// and keeps a stale out-of-range value), the stage falls back to automatic. A stale
 			// in-range value from an earlier run is accepted as is.

@@ -448,10 +448,9 @@ namespace ILP1101_Toolbox
 			{
 				result = Form1.SNMP_GetDeviceID(ref DevIDBufferStr, this.SNMPAgentIPAddressStr);
 			}
-			// The string is kept only if the stored device ID starts with "MFG:"; IndexOf with
-			// start 0 and count 4 searches only the first four characters. Otherwise the caller's
-			// buffer is cleared while the numeric result from the port call is still returned.
-			if (!string.IsNullOrEmpty(DevIDBufferStr) && this.PrinterDevIDStr.IndexOf("MFG:", 0, 4) == -1)
+			// The string is kept only if the device ID just read starts with "MFG:". Otherwise the
+			// caller's buffer is cleared while the numeric result from the port call is still returned.
+			if (!string.IsNullOrEmpty(DevIDBufferStr) && !DevIDBufferStr.StartsWith("MFG:"))
 			{
 				DevIDBufferStr = "";
 			}
