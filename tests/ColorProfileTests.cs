@@ -1,7 +1,7 @@
-using System;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ILP1101_Toolbox.Tests
@@ -16,29 +16,30 @@ namespace ILP1101_Toolbox.Tests
             using (Form1 form = Ui.Start())
             using (ColorProfileForm profile = new ColorProfileForm { Owner = form })
             {
+                profile.Show();
                 form.BackColor = Color.DarkRed;
                 form.ForeColor = Color.Yellow;
-                Ui.Dialogs(() => Press(profile, "ColorProfSaveButton_Click"), Ui.FileName(file));
+                Ui.Dialogs(() => Press(profile, "ColorProfSaveButton"), Ui.FileName(file));
                 form.BackColor = Color.Blue;
                 form.ForeColor = Color.Black;
-                Ui.Dialogs(() => Press(profile, "ColorProfLoadButton_Click"), Ui.FileName(file));
+                Ui.Dialogs(() => Press(profile, "ColorProfLoadButton"), Ui.FileName(file));
                 Assert.Equal(Color.DarkRed.ToArgb(), form.BackColor.ToArgb());
                 Assert.Equal(Color.Yellow.ToArgb(), form.ForeColor.ToArgb());
 
-                Press(profile, "ColorProfDefaultButton_Click");
+                Press(profile, "ColorProfDefaultButton");
                 Assert.Equal(Color.FromArgb(48, 56, 69), form.BackColor);
                 Assert.Equal(Color.White, form.ForeColor);
 
                 File.WriteAllText(file, "not a colour");
                 Assert.Equal(new[] { "Open", Ui.Lang(0, "FileReadException") },
-                    Ui.Dialogs(() => Press(profile, "ColorProfLoadButton_Click"), Ui.FileName(file)));
+                    Ui.Dialogs(() => Press(profile, "ColorProfLoadButton"), Ui.FileName(file)));
                 Assert.Equal(Color.FromArgb(48, 56, 69), form.BackColor);
             }
         }
 
-        static void Press(ColorProfileForm profile, string handler)
+        static void Press(ColorProfileForm profile, string button)
         {
-            typeof(ColorProfileForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(profile, new object[] { profile, EventArgs.Empty });
+            ((Button)typeof(ColorProfileForm).GetField(button, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(profile)).PerformClick();
         }
     }
 }
