@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
 {
-    // Event handlers wired by Form1.2.Designer.cs.
+    // Event handlers wired by Form1.Layout.Designer.cs.
     public partial class Form1
     {
         private void MenuTab_Selecting(object sender, TabControlCancelEventArgs e)
