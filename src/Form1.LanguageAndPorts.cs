@@ -1,16 +1,8 @@
 using System;
-using System.Data;
 using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Ports;
 using System.Media;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
-using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Text;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox

@@ -1,10 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Resources;
-using System.Threading;
-
 namespace ILP1101_Toolbox
 {
 	public partial class Form1 : System.Windows.Forms.Form

@@ -1,9 +1,5 @@
 using System;
-using System.Data;
 using System.Drawing;
-using System.Resources;
-using System.Security;
-using System.Text;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox

@@ -1,20 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.DirectoryServices;
-using System.Drawing.Design;
-
 using System.Resources;
-using System.IO.Ports;
 using System.Reflection;       // Used to get information about the current program
 using System.Runtime.InteropServices; // Used to peek into DLLs and such
-
-using System.Net.Sockets;
-
-
-using System.Xml.XPath;
-
-using System.Xml.Xsl;
 
 namespace ILP1101_Toolbox
 {
