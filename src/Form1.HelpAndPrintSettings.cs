@@ -8,7 +8,7 @@ namespace ILP1101_Toolbox
 		/// unknown key leaves both labels' old text in place while the info icon and title are made
 		/// visible again.
 		/// </summary>
-		public void App_DisplayHelp(ref string HelpButtonStr, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool DisplayHelp)
+		public void App_DisplayHelp(ref string HelpButtonStr, bool DisplayHelp)
 		{
 			// When help is turned off, both texts are cleared and the icon and title are hidden.
 			// ServiceHelpDisplayLabel is cleared but not hidden, so its visibility is left as it
@@ -78,7 +78,7 @@ namespace ILP1101_Toolbox
 		/// Media-command help works the same way as App_DisplayHelp, but writes to the MediaCmd
 		/// labels. An unmatched key shows the icon and title but keeps the earlier texts.
 		/// </summary>
-		public void App_DisplayMediaCmdInfo(ref string HelpButtonStr, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool DisplayHelp)
+		public void App_DisplayMediaCmdInfo(ref string HelpButtonStr, bool DisplayHelp)
 		{
 			// Only the info label and icon are hidden. MediaCmdHelpDisplayLabel is emptied but
 			// stays visible.
@@ -211,7 +211,7 @@ namespace ILP1101_Toolbox
 		/// Shows help for a print-setting control. The body text depends on the control's current
 		/// value, so callers re-run this when a combo box or check box changes.
 		/// </summary>
-		public void App_DisplayPrintSettingsInfo(ref string SourceControlStr, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool DisplayHelp)
+		public void App_DisplayPrintSettingsInfo(ref string SourceControlStr, bool DisplayHelp)
 		{
 			// flag is always true, so each "== flag" test is the plain condition.
 			bool flag = true;
@@ -435,7 +435,7 @@ namespace ILP1101_Toolbox
 		/// opens PPSInputForm modally. The form is expected to report its choice through
 		/// App_ProcessPPSSetting into Module1.UserDefinedPPS before it closes.
 		/// </summary>
-		public void App_SetPPS([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool AutoPPS)
+		public void App_SetPPS(bool AutoPPS)
 		{
 			bool flag = true;
 			if (AutoPPS == flag)

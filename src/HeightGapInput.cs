@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Resources;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -41,8 +39,7 @@ namespace ILP1101_Toolbox
             }
         }
 
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
@@ -197,7 +194,7 @@ namespace ILP1101_Toolbox
             this.Dispose();
         }
 
-        public void App_DisableControl([MarshalAs(UnmanagedType.U1)] bool DisableHeight, [MarshalAs(UnmanagedType.U1)] bool DisableGap)
+        public void App_DisableControl(bool DisableHeight, bool DisableGap)
         {
             // Both true is not handled, so the fields keep their current layout. A single
             // remaining field moves to its own spot. Both false restores the designer positions.
