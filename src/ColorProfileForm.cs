@@ -19,12 +19,12 @@ namespace ILP1101_Toolbox
         private static extern IntPtr LoadIconW(IntPtr hInstance, IntPtr lpIconName);
 
         /// <summary>
-        /// Sets flag2 only after the icon is in place. If anything before that throws, the finally
-        /// block disposes the half-built form before the exception propagates.
+        /// Sets Initialized only after the icon is in place. If anything before that throws, the
+        /// finally block disposes the half-built form before the exception propagates.
         /// </summary>
         public ColorProfileForm()
         {
-            bool flag2 = false;
+            bool Initialized = false;
             try
             {
                 this.InitializeComponent();
@@ -34,11 +34,11 @@ namespace ILP1101_Toolbox
                 IntPtr hiconPtr = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(0x65));
                 ptr = hiconPtr;
                 base.Icon = System.Drawing.Icon.FromHandle(ptr);
-                flag2 = true;
+                Initialized = true;
             }
             finally
             {
-                if (!flag2)
+                if (!Initialized)
                 {
                     base.Dispose(true);
                 }

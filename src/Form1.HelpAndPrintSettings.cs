@@ -213,8 +213,6 @@ namespace ILP1101_Toolbox
 		/// </summary>
 		public void App_DisplayPrintSettingsInfo(ref string SourceControlStr, bool DisplayHelp)
 		{
-			// flag is always true, so each "== flag" test is the plain condition.
-			bool flag = true;
 			if (!DisplayHelp)
 			{
 				// The title is left as "INFO- " (without the space-dash layout used elsewhere)
@@ -227,7 +225,7 @@ namespace ILP1101_Toolbox
 			}
 			this.SettingsHelpLabel.Visible = true;
 			this.SettingsInfoPicBox.Visible = true;
-			if (string.Equals(SourceControlStr, "MediaTypeCombo") == flag)
+			if (string.Equals(SourceControlStr, "MediaTypeCombo"))
 			{
 				this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoMediaTypeText");
 				// These comparisons use the English item text. If the combo items are ever
@@ -256,7 +254,7 @@ namespace ILP1101_Toolbox
 				this.SettingsHelpDisplayLabel.Text = "";
 				return;
 			}
-			if (string.Equals(SourceControlStr, "EjectModeCombo") == flag)
+			if (string.Equals(SourceControlStr, "EjectModeCombo"))
 			{
 				this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoEjectModeText");
 				if (string.Equals(this.EjectModeComboBox.Text, "After Each Label"))
@@ -279,7 +277,7 @@ namespace ILP1101_Toolbox
 			}
 			else
 			{
-				if (string.Equals(SourceControlStr, "TearTypeCombo") == flag)
+				if (string.Equals(SourceControlStr, "TearTypeCombo"))
 				{
 					this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoCutModeText");
 					if (string.Equals(this.TearTypeComboBox.Text, "Manual Tear Bar"))
@@ -302,10 +300,10 @@ namespace ILP1101_Toolbox
 				}
 				else
 				{
-					if (string.Equals(SourceControlStr, "LFCheckBox") == flag)
+					if (string.Equals(SourceControlStr, "LFCheckBox"))
 					{
 						this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoAutoLFText");
-						if (this.AutoLFCheckBox.Checked == flag)
+						if (this.AutoLFCheckBox.Checked)
 						{
 							this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("LFCheckOnInfo");
 							return;
@@ -315,12 +313,12 @@ namespace ILP1101_Toolbox
 					}
 					else
 					{
-						if (string.Equals(SourceControlStr, "PPSCheckBox") == flag)
+						if (string.Equals(SourceControlStr, "PPSCheckBox"))
 						{
 							this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoAutoPPSText");
 							// With automatic PPS off, the body names the manual stage chosen
 							// through App_SetPPS. PPSStage 0, 1 and 2 map to LOW, MEDIUM and HIGH.
-							if (this.AutoPPSCheckBox.Checked == flag)
+							if (this.AutoPPSCheckBox.Checked)
 							{
 								this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("PPSCheckOnInfo");
 								return;
@@ -347,10 +345,10 @@ namespace ILP1101_Toolbox
 						}
 						else
 						{
-							if (string.Equals(SourceControlStr, "OverlapCheckBox") == flag)
+							if (string.Equals(SourceControlStr, "OverlapCheckBox"))
 							{
 								this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoOversprayText");
-								if (this.OverlapCheckBox.Checked == flag)
+								if (this.OverlapCheckBox.Checked)
 								{
 									this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("OverlapCheckOnInfo");
 									return;
@@ -360,10 +358,10 @@ namespace ILP1101_Toolbox
 							}
 							else
 							{
-								if (string.Equals(SourceControlStr, "SlowPrintCheckBox") == flag)
+								if (string.Equals(SourceControlStr, "SlowPrintCheckBox"))
 								{
 									this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoSlowText");
-									if (this.SlowPrintCheckBox.Checked == flag)
+									if (this.SlowPrintCheckBox.Checked)
 									{
 										this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("SlowCheckOnInfo");
 										return;
@@ -375,19 +373,19 @@ namespace ILP1101_Toolbox
 								{
 									// The numeric controls have one fixed text each, whatever
 									// their value.
-									if (string.Equals(SourceControlStr, "AutoCap") == flag)
+									if (string.Equals(SourceControlStr, "AutoCap"))
 									{
 										this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoAutoCapText");
 										this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("AutocapTimeoutInfoText");
 										return;
 									}
-									if (string.Equals(SourceControlStr, "LeftMargin") == flag)
+									if (string.Equals(SourceControlStr, "LeftMargin"))
 									{
 										this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoLeftMarginText");
 										this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("LeftMarginInfoText");
 										return;
 									}
-									if (string.Equals(SourceControlStr, "TopMargin") == flag)
+									if (string.Equals(SourceControlStr, "TopMargin"))
 									{
 										this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoTopMarginText");
 										this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("TopMarginInfoText");
@@ -395,7 +393,7 @@ namespace ILP1101_Toolbox
 									}
 									// An unmatched SourceControlStr shows the icon and title but
 									// leaves the earlier title and body text unchanged.
-									if (string.Equals(SourceControlStr, "EjectMargin") == flag)
+									if (string.Equals(SourceControlStr, "EjectMargin"))
 									{
 										this.SettingsHelpLabel.Text = "INFO- " + this.LangRes[Module1.SelectedLanguage].GetString("InfoEjectPosText");
 										this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("EjectOffsetInfoText");
@@ -437,8 +435,7 @@ namespace ILP1101_Toolbox
 		/// </summary>
 		public void App_SetPPS(bool AutoPPS)
 		{
-			bool flag = true;
-			if (AutoPPS == flag)
+			if (AutoPPS)
 			{
 				this.PPSStage = 3;
 				return;

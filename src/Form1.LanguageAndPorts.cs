@@ -11,7 +11,6 @@ namespace ILP1101_Toolbox
 	{
 		public void App_LanguageChange()
 		{
-			bool flag = true;
 			if (ENRadioButton.Checked)
 			{
 				// If neither radio button is checked, the previously selected language index stays
@@ -201,11 +200,10 @@ namespace ILP1101_Toolbox
 
 		public void App_PortDisconnectionBlink()
 		{
-			bool flag = true;
 			// Each tick flips visibility and re-arms the timer at 500 ms. The result is a steady
 			// blink with a 1 s period until the timer is stopped elsewhere.
 			this.PortDisconnectedTimer.Enabled = false;
-			if (this.ConnectionImageLabel.Visible == flag)
+			if (this.ConnectionImageLabel.Visible)
 			{
 				this.ConnectionImageLabel.Visible = false;
 			}
@@ -220,9 +218,8 @@ namespace ILP1101_Toolbox
 
 		public void App_MSErrorBlinking()
 		{
-			bool flag = true;
 			this.MSBlinkTimer.Enabled = false;
-			if (this.PrinterMSLabel.Visible == flag)
+			if (this.PrinterMSLabel.Visible)
 			{
 				this.PrinterMSLabel.Visible = false;
 			}
@@ -354,8 +351,7 @@ namespace ILP1101_Toolbox
 
 		public void App_ShowMarginImageButton(bool ShowButton, int XLoc, int YLoc)
 		{
-			bool flag = true;
-			if (ShowButton == flag)
+			if (ShowButton)
 			{
 				Point location = new Point(XLoc, YLoc);
 				this.MarginImageButton.Location = location;
@@ -371,9 +367,8 @@ namespace ILP1101_Toolbox
 
 		public void App_WrongPrinterImageBlink()
 		{
-			bool flag = true;
 			this.WrongPrinterTimer.Enabled = false;
-			if (this.CorrectPrinterImageLabel.Visible == flag)
+			if (this.CorrectPrinterImageLabel.Visible)
 			{
 				this.CorrectPrinterImageLabel.Visible = false;
 			}
@@ -388,19 +383,18 @@ namespace ILP1101_Toolbox
 
 		public bool App_RefreshPrinterPort()
 		{
-			bool flag = true;
-			bool flag2 = false;
+			bool PortFound = false;
 			// When neither port radio button is checked, the result stays false and the printer is
 			// treated as not found.
-			if (this.USBRadioButton.Checked == flag)
+			if (this.USBRadioButton.Checked)
 			{
-				flag2 = this.RefreshUSBPort();
+				PortFound = this.RefreshUSBPort();
 			}
-			else if (this.IPRadioButton.Checked == flag)
+			else if (this.IPRadioButton.Checked)
 			{
-				flag2 = this.Socket_PingPrinter(this.SNMPAgentIPAddressStr);
+				PortFound = this.Socket_PingPrinter(this.SNMPAgentIPAddressStr);
 			}
-			if (!flag2)
+			if (!PortFound)
 			{
 				this.App_ShowPortConnectionLogo(false);
 				Color foreColor = Color.Gold;
@@ -425,18 +419,17 @@ namespace ILP1101_Toolbox
 				this.USBErrorCode = 0;
 				Module1.USBDiconnectSoundPlayed = false;
 			}
-			return flag2;
+			return PortFound;
 		}
 
 		public int GetDeviceID(ref string DevIDBufferStr)
 		{
-			bool flag = true;
 			int result = 0;
-			if (this.USBRadioButton.Checked == flag)
+			if (this.USBRadioButton.Checked)
 			{
 				result = Form1.USB_GetDeviceID(ref DevIDBufferStr);
 			}
-			else if (this.IPRadioButton.Checked == flag)
+			else if (this.IPRadioButton.Checked)
 			{
 				result = Form1.SNMP_GetDeviceID(ref DevIDBufferStr, this.SNMPAgentIPAddressStr);
 			}
@@ -464,7 +457,6 @@ namespace ILP1101_Toolbox
 
 		public void App_ConnectNWPrinter()
 		{
-			bool flag = true;
 			try
 			{
 				this.DevIDPollTimer.Enabled = false;
@@ -482,7 +474,7 @@ namespace ILP1101_Toolbox
 							// ping, so the file never records an address that just failed. A
 							// failed ping sets status 3 and clears the address. An entry without
 							// '>' sets status 4.
-							if (this.Socket_PingPrinter(text2) == flag)
+							if (this.Socket_PingPrinter(text2))
 							{
 								this.GlobalNWConnectStatusNum = 1;
 								this.App_SavePortSettingsToDisc();
@@ -516,32 +508,31 @@ namespace ILP1101_Toolbox
 
 		public bool App_GetDevIDAndDecode()
 		{
-			bool flag = true;
-			bool flag2 = false;
+			bool Decoded = false;
 			// The order matters. The port is checked first, then the device ID is read and the
 			// printer name is decoded from it. Only a supported printer unlocks the main menu and
 			// triggers the status, printhead and error queries.
-			if (this.App_RefreshPrinterPort() == flag)
+			if (this.App_RefreshPrinterPort())
 			{
 				this.GetDeviceID(ref this.PrinterDevIDStr);
 				if (!string.IsNullOrEmpty(this.PrinterDevIDStr))
 				{
 					this.Printer_GetPrinterName(false);
-					if (this.Printer_DetectSupportedPrinter() == flag)
+					if (this.Printer_DetectSupportedPrinter())
 					{
 						this.MainMenuPanel.Enabled = true;
 						this.Printer_GetPrinterMS(false);
 						this.Printer_GetDevStatus(false, false);
 						this.Printer_GetPrintheadStatus(false);
 						this.App_RefreshErrorCode(false);
-						flag2 = true;
+						Decoded = true;
 					}
 					else
 					{
 						// For an unsupported printer the menu is locked and the user is moved to
 						// the port selection page. OldButton is taken from NewButton first so that
 						// App_ChangeTabPageLabel sees a change and relabels the page.
-						flag2 = false;
+						Decoded = false;
 						this.MainMenuPanel.Enabled = false;
 						this.OldButton = this.NewButton;
 						this.NewButton = this.MenuPortSettingsButton;
@@ -551,12 +542,11 @@ namespace ILP1101_Toolbox
 					}
 				}
 			}
-			return flag2;
+			return Decoded;
 		}
 
 		public void App_LoadPortSettingsFromDisc()
 		{
-			bool flag = true;
 			string text = null;
 			StreamReader streamReader = null;
 			try
@@ -582,19 +572,19 @@ namespace ILP1101_Toolbox
 							{
 								this.UserSelectedUSBPrinterStr = text3;
 								this.IPRadioButton.Checked = false;
-								this.USBRadioButton.Checked = flag;
+								this.USBRadioButton.Checked = true;
 								return;
 							}
 							if (string.Equals(a, "ETH"))
 							{
 								this.SNMPAgentIPAddressStr = text3;
 								this.USBRadioButton.Checked = false;
-								this.IPRadioButton.Checked = flag;
+								this.IPRadioButton.Checked = true;
 								this.ManualLanIPTextBox.Text = text3;
 								// The printer name is read before the combo entry is built,
 								// because the entry is prefixed with PrinterSerialNumStr.
 								// Selecting index 0 assumes the list held no earlier entries.
-								this.Printer_GetPrinterName(flag);
+								this.Printer_GetPrinterName(true);
 								this.LANSelectComboBox.Items.Add(this.PrinterSerialNumStr + ">" + text3);
 								this.LANSelectComboBox.SelectedIndex = 0;
 								return;
@@ -603,7 +593,7 @@ namespace ILP1101_Toolbox
 					}
 				}
 				this.IPRadioButton.Checked = false;
-				this.USBRadioButton.Checked = flag;
+				this.USBRadioButton.Checked = true;
 			}
 			catch (Exception)
 			{

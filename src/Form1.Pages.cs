@@ -13,10 +13,6 @@ namespace ILP1101_Toolbox
 		/// </summary>
 		public void App_RefreshPrinterStatus(bool OkToSendCommand, bool ReadDevID)
 		{
-			// Never reassigned; it serves only as the true operand of the comparisons further
-			// down.
-			bool HiddenByEtch = true;
-			
 			// DoEvents pumps pending messages, so other handlers, including timer ticks and
 			// clicks, may run before the refresh continues.
 			Application.DoEvents();
@@ -140,17 +136,16 @@ namespace ILP1101_Toolbox
 					}
 					else
 					{
-						// HiddenByEtch is always true, so each test is a plain equality check.
 						// Only the German or English "unknown" placeholder is re-translated; a
 						// height already read from the printer stays on screen while the printer
 						// is busy or commands are not allowed.
-						if (object.Equals(LabelHeightLabel.Text, "Unbekannt") == HiddenByEtch ||
-							object.Equals(LabelHeightLabel.Text, "Unknown") == HiddenByEtch)
+						if (object.Equals(LabelHeightLabel.Text, "Unbekannt") ||
+							object.Equals(LabelHeightLabel.Text, "Unknown"))
 						{
 							LabelHeightLabel.Text = LangRes[Module1.SelectedLanguage].GetString("UnknownText");
 						}
-						if (object.Equals(GapHeightLabel.Text, "Unbekannt") == HiddenByEtch ||
-							object.Equals(GapHeightLabel.Text, "Unknown") == HiddenByEtch)
+						if (object.Equals(GapHeightLabel.Text, "Unbekannt") ||
+							object.Equals(GapHeightLabel.Text, "Unknown"))
 						{
 							GapHeightLabel.Text = LangRes[Module1.SelectedLanguage].GetString("UnknownText");
 						}

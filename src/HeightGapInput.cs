@@ -24,15 +24,15 @@ namespace ILP1101_Toolbox
         {
             // Same pattern as ColorProfileForm: a throw from InitializeComponent disposes the form
             // before propagating.
-            bool flag2 = false;
+            bool Initialized = false;
             try
             {
                 this.InitializeComponent();
-                flag2 = true;
+                Initialized = true;
             }
             finally
             {
-                if (!flag2)
+                if (!Initialized)
                 {
                     base.Dispose(true);
                 }
