@@ -28,12 +28,10 @@ namespace ILP1101_Toolbox
             try
             {
                 this.InitializeComponent();
-                IntPtr ptr;
                 // This runs after InitializeComponent, so this icon replaces the one loaded from
                 // the resources there.
-                IntPtr hiconPtr = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(0x65));
-                ptr = hiconPtr;
-                base.Icon = System.Drawing.Icon.FromHandle(ptr);
+                IntPtr hIcon = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(0x65));
+                base.Icon = System.Drawing.Icon.FromHandle(hIcon);
                 Initialized = true;
             }
             finally

@@ -176,8 +176,7 @@ namespace ILP1101_Toolbox
 			this.MediaTypeStarLabel.Visible = false;
 			// The NumericUpDown value is copied into a decimal field, so later edits to the
 			// control do not change the saved baseline.
-			decimal value = this.ZHeightUpDown.Value;
-			this.ZHeightSavedValue = value;
+			this.ZHeightSavedValue = this.ZHeightUpDown.Value;
 			this.ZHeightUpDown.BackColor = global::System.Drawing.SystemColors.Window;
 			this.EjectModeSavedIndex = this.EjectModeComboBox.SelectedIndex;
 			this.EjectModeComboBox.BackColor = global::System.Drawing.SystemColors.Window;
@@ -185,17 +184,13 @@ namespace ILP1101_Toolbox
 			this.TearTypeSavedIndex = this.TearTypeComboBox.SelectedIndex;
 			this.TearTypeComboBox.BackColor = global::System.Drawing.SystemColors.Window;
 			this.TearTypeStarLabel.Visible = false;
-			decimal value2 = this.LeftMarginUpDown.Value;
-			this.LeftMarginSavedValue = value2;
+			this.LeftMarginSavedValue = this.LeftMarginUpDown.Value;
 			this.LeftMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
-			decimal value3 = this.TopMarginUpDown.Value;
-			this.TopMarginSavedValue = value3;
+			this.TopMarginSavedValue = this.TopMarginUpDown.Value;
 			this.TopMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
-			decimal value4 = this.EjectMarginUpDown.Value;
-			this.EjectMarginSavedValue = value4;
+			this.EjectMarginSavedValue = this.EjectMarginUpDown.Value;
 			this.EjectMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
-			decimal value5 = this.AutoCapUpDown.Value;
-			this.AutoCapSavedValue = value5;
+			this.AutoCapSavedValue = this.AutoCapUpDown.Value;
 			this.AutoCapUpDown.BackColor = global::System.Drawing.SystemColors.Window;
 			// Check boxes have no star label, so only their back colour is reset.
 			this.AutoLFSavedValue = this.AutoLFCheckBox.Checked;
@@ -323,20 +318,19 @@ namespace ILP1101_Toolbox
 								this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("PPSCheckOnInfo");
 								return;
 							}
-							int ppsStage = this.PPSStage;
-							if (ppsStage == 0)
+							if (this.PPSStage == 0)
 							{
 								this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("PPSCheckOffInfo") + "  (PPS = LOW)";
 								return;
 							}
-							if (ppsStage == 1)
+							if (this.PPSStage == 1)
 							{
 								this.SettingsHelpDisplayLabel.Text = this.LangRes[Module1.SelectedLanguage].GetString("PPSCheckOffInfo") + "  (PPS = MEDIUM)";
 								return;
 							}
 							// Stage 3 (the automatic marker) or any other value returns without
 							// setting the body, so the previous body text stays on screen.
-							if (ppsStage != 2)
+							if (this.PPSStage != 2)
 							{
 								return;
 							}
@@ -440,10 +434,10 @@ namespace ILP1101_Toolbox
 				this.PPSStage = 3;
 				return;
 			}
-			PPSInputForm pPSInputForm = new PPSInputForm();
-			pPSInputForm.PPSFormLanguageControl();
-			pPSInputForm.ShowDialog();
-			pPSInputForm.Dispose();
+			PPSInputForm PPSForm = new PPSInputForm();
+			PPSForm.PPSFormLanguageControl();
+			PPSForm.ShowDialog();
+			PPSForm.Dispose();
 			// If the dialog leaves UserDefinedPPS outside 0 to 2 (for example, it was cancelled
 			// and keeps a stale out-of-range value), the stage falls back to automatic. A stale
 			// in-range value from an earlier run is accepted as is.
@@ -461,8 +455,6 @@ namespace ILP1101_Toolbox
 		/// </summary>
 		public void App_SetPrintDefaultSettings()
 		{
-			int num = 0;
-			int num2 = 5;
 			// The assigned values must lie within each NumericUpDown's Minimum and Maximum, and
 			// the indices must exist in the combo lists, or the assignment throws.
 			this.MediaTypeComboBox.SelectedIndex = 0;
@@ -470,14 +462,14 @@ namespace ILP1101_Toolbox
 			// The eject modes are rebuilt for the default tear type (auto peel leaves only one).
 			this.App_MediaTypeSelectionEvent();
 			this.EjectModeComboBox.SelectedIndex = 1;
-			this.LeftMarginUpDown.Value = (decimal)num;
-			this.TopMarginUpDown.Value = (decimal)num;
-			this.EjectMarginUpDown.Value = (decimal)num;
+			this.LeftMarginUpDown.Value = 0;
+			this.TopMarginUpDown.Value = 0;
+			this.EjectMarginUpDown.Value = 0;
 			this.AutoLFCheckBox.Checked = true;
 			this.AutoPPSCheckBox.Checked = true;
 			this.SlowPrintCheckBox.Checked = false;
 			this.OverlapCheckBox.Checked = false;
-			this.AutoCapUpDown.Value = (decimal)num2;
+			this.AutoCapUpDown.Value = 5;
 			// Sent after all controls are set, so the printer gets the complete default set in one
 			// go rather than a partly reset one.
 			this.App_SendPrinterSettings();

@@ -329,16 +329,11 @@ namespace ILP1101_Toolbox
 			// The button text doubles as the toggle state: "?" means hidden and "X" means shown.
 			if (this.MarginImageButton.Text == "?")
 			{
-				Point point = this.MarginImageButton.Location;
-				Size size = this.MarginImagePic.Size;
-				Point location = this.MarginImageButton.Location;
-				Size size2 = this.MarginImageButton.Size;
+				Point ButtonLocation = this.MarginImageButton.Location;
 				// The picture is placed just right of the button, with a 1 px gap, and vertically
 				// centred on the button's top edge. For a 200 px tall picture it starts 100 px
 				// above the button.
-				int num = size.Height / 2;
-				Point location2 = new Point(location.X + size2.Width + 1, point.Y - num);
-				this.MarginImagePic.Location = location2;
+				this.MarginImagePic.Location = new Point(ButtonLocation.X + this.MarginImageButton.Width + 1, ButtonLocation.Y - this.MarginImagePic.Height / 2);
 				this.MarginImagePic.Visible = true;
 				this.MarginImageButton.Text = "X";
 			}
@@ -353,14 +348,12 @@ namespace ILP1101_Toolbox
 		{
 			if (ShowButton)
 			{
-				Point location = new Point(XLoc, YLoc);
-				this.MarginImageButton.Location = location;
+				this.MarginImageButton.Location = new Point(XLoc, YLoc);
 				this.MarginImageButton.Visible = true;
 			}
 			else
 			{
-				Point location2 = new Point(XLoc, YLoc);
-				this.MarginImageButton.Location = location2;
+				this.MarginImageButton.Location = new Point(XLoc, YLoc);
 				this.MarginImageButton.Visible = false;
 			}
 		}
@@ -397,8 +390,7 @@ namespace ILP1101_Toolbox
 			if (!PortFound)
 			{
 				this.App_ShowPortConnectionLogo(false);
-				Color foreColor = Color.Gold;
-				this.PrinterNameLabel.ForeColor = foreColor;
+				this.PrinterNameLabel.ForeColor = Color.Gold;
 				this.PrinterNameLabel.Text = LangRes[Module1.SelectedLanguage].GetString("PrinterNotFoundText");
 				this.PrinterMSLabel.Text = "";
 				this.App_ShowPrinterLogo(false);
@@ -413,8 +405,7 @@ namespace ILP1101_Toolbox
 			}
 			else
 			{
-				Color foreColor2 = Color.White;
-				this.PrinterNameLabel.ForeColor = foreColor2;
+				this.PrinterNameLabel.ForeColor = Color.White;
 				this.App_ShowPortConnectionLogo(true);
 				this.USBErrorCode = 0;
 				Module1.USBDiconnectSoundPlayed = false;
@@ -448,10 +439,8 @@ namespace ILP1101_Toolbox
 			// base colour. Nothing changes when both refer to the same button.
 			if (this.PortMenuNewButton != this.PortMenuOldButton)
 			{
-				Color backColor = Color.FromArgb(48, 96, 69);
-				this.PortMenuNewButton.BackColor = backColor;
-				Color backColor2 = Color.FromArgb(48, 56, 69);
-				this.PortMenuOldButton.BackColor = backColor2;
+				this.PortMenuNewButton.BackColor = Color.FromArgb(48, 96, 69);
+				this.PortMenuOldButton.BackColor = Color.FromArgb(48, 56, 69);
 			}
 		}
 
@@ -462,19 +451,19 @@ namespace ILP1101_Toolbox
 				this.DevIDPollTimer.Enabled = false;
 				if (this.LANSelectComboBox.SelectedIndex != -1)
 				{
-					string text = this.LANSelectComboBox.SelectedItem.ToString();
-					int num = text.IndexOf(">", 0);
-					if (num != -1)
+					string Entry = this.LANSelectComboBox.SelectedItem.ToString();
+					int Pos = Entry.IndexOf(">", 0);
+					if (Pos != -1)
 					{
-						string text2 = text.Substring(num + 1).Trim();
-						if (!string.IsNullOrEmpty(text2))
+						string Address = Entry.Substring(Pos + 1).Trim();
+						if (!string.IsNullOrEmpty(Address))
 						{
-							this.SNMPAgentIPAddressStr = text2;
+							this.SNMPAgentIPAddressStr = Address;
 							// The address is written to the settings file only after a successful
 							// ping, so the file never records an address that just failed. A
 							// failed ping sets status 3 and clears the address. An entry without
 							// '>' sets status 4.
-							if (this.Socket_PingPrinter(text2))
+							if (this.Socket_PingPrinter(Address))
 							{
 								this.GlobalNWConnectStatusNum = 1;
 								this.App_SavePortSettingsToDisc();
@@ -547,45 +536,45 @@ namespace ILP1101_Toolbox
 
 		public void App_LoadPortSettingsFromDisc()
 		{
-			string text = null;
+			string FileName = null;
 			StreamReader streamReader = null;
 			try
 			{
-				text = App_PortSettingsFileName();
-				if (File.Exists(text))
+				FileName = App_PortSettingsFileName();
+				if (File.Exists(FileName))
 				{
-					streamReader = new StreamReader(text);
+					streamReader = new StreamReader(FileName);
 					// Only the first line is used. The reader is closed at once, so the catch
 					// block closes it only if ReadLine itself threw. An empty file makes ReadLine
 					// return null, the IndexOf call then throws, and the read-error message is
 					// shown.
-					string text2 = streamReader.ReadLine();
+					string Line = streamReader.ReadLine();
 					streamReader.Close();
-					int num = text2.IndexOf(":", 0);
-					if (num != -1)
+					int Pos = Line.IndexOf(":", 0);
+					if (Pos != -1)
 					{
-						string a = text2.Substring(0, num).Trim();
-						string text3 = text2.Substring(num + 1).Trim();
-						if (!string.IsNullOrEmpty(a) && !string.IsNullOrEmpty(text3))
+						string PortType = Line.Substring(0, Pos).Trim();
+						string PortAddress = Line.Substring(Pos + 1).Trim();
+						if (!string.IsNullOrEmpty(PortType) && !string.IsNullOrEmpty(PortAddress))
 						{
-							if (string.Equals(a, "USB"))
+							if (string.Equals(PortType, "USB"))
 							{
-								this.UserSelectedUSBPrinterStr = text3;
+								this.UserSelectedUSBPrinterStr = PortAddress;
 								this.IPRadioButton.Checked = false;
 								this.USBRadioButton.Checked = true;
 								return;
 							}
-							if (string.Equals(a, "ETH"))
+							if (string.Equals(PortType, "ETH"))
 							{
-								this.SNMPAgentIPAddressStr = text3;
+								this.SNMPAgentIPAddressStr = PortAddress;
 								this.USBRadioButton.Checked = false;
 								this.IPRadioButton.Checked = true;
-								this.ManualLanIPTextBox.Text = text3;
+								this.ManualLanIPTextBox.Text = PortAddress;
 								// The printer name is read before the combo entry is built,
 								// because the entry is prefixed with PrinterSerialNumStr.
 								// Selecting index 0 assumes the list held no earlier entries.
 								this.Printer_GetPrinterName(true);
-								this.LANSelectComboBox.Items.Add(this.PrinterSerialNumStr + ">" + text3);
+								this.LANSelectComboBox.Items.Add(this.PrinterSerialNumStr + ">" + PortAddress);
 								this.LANSelectComboBox.SelectedIndex = 0;
 								return;
 							}
@@ -613,20 +602,20 @@ namespace ILP1101_Toolbox
 		/// </summary>
 		public string App_PortSettingsFileName()
 		{
-			string text = null;
+			string FileName = null;
 			if (Toolbox_ZENDANEX)
 			{
-				text = "ILP1100SeriesToolbox\\PortSetting.txt";
+				FileName = "ILP1100SeriesToolbox\\PortSetting.txt";
 			}
 			if (Toolbox_GALLAREX)
 			{
-				text = "C690Toolbox\\PortSetting.txt";
+				FileName = "C690Toolbox\\PortSetting.txt";
 			}
 			if (Toolbox_REA)
 			{
-				text = "ReaToolbox\\PortSetting.txt";
+				FileName = "ReaToolbox\\PortSetting.txt";
 			}
-			return text == null ? null : text.Replace('\\', Path.DirectorySeparatorChar);
+			return FileName == null ? null : FileName.Replace('\\', Path.DirectorySeparatorChar);
 		}
 
 		public void App_EWSLink()
@@ -636,11 +625,11 @@ namespace ILP1101_Toolbox
 				this.Printer_GetIPAddress();
 				// The address is read back from the label that Printer_GetIPAddress fills. An
 				// empty label means no address is known, and no browser is started.
-				string text = this.PrinterIPAddressLabel.Text;
-				if (!string.IsNullOrEmpty(text))
+				string Address = this.PrinterIPAddressLabel.Text;
+				if (!string.IsNullOrEmpty(Address))
 				{
 					this.EWSLinkLabel.LinkVisited = true;
-					Process.Start("http://" + text);
+					Process.Start("http://" + Address);
 				}
 				else
 				{

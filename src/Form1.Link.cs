@@ -356,11 +356,11 @@ namespace ILP1101_Toolbox
         /// <summary>Writes what App_LoadPortSettingsFromDisc reads: "USB:port" or "ETH:address".</summary>
         public void App_SavePortSettingsToDisc()
         {
-            string text = App_PortSettingsFileName();
+            string FileName = App_PortSettingsFileName();
             try
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(text));
-                using (StreamWriter Writer = new StreamWriter(text))
+                Directory.CreateDirectory(Path.GetDirectoryName(FileName));
+                using (StreamWriter Writer = new StreamWriter(FileName))
                 {
                     if (IPRadioButton.Checked)
                         Writer.WriteLine("ETH:" + SNMPAgentIPAddressStr);

@@ -785,8 +785,6 @@ namespace ILP1101_Toolbox
 			int CutSheetLabelLengthMin = 200;
 			int CutSheetLabelLength = 297;
 
-			Color DefaultColor, ChangedColor;
-
 			if ((MediaTypeComboBox.SelectedIndex != (int)MEDIA_TYPE_COMBO.CUTSHEET) && 
 				(MediaTypeComboBox.SelectedIndex != (int)MEDIA_TYPE_COMBO.LINERFREE))
 			{
@@ -800,13 +798,11 @@ namespace ILP1101_Toolbox
 				{
 					// Liner-free media only raises the floor to 15; the current value is kept
 					// unless it lies below the new minimum.
-					decimal TmpA = StandardDownValue;
-					ZHeightUpDown.Minimum = TmpA;
+					ZHeightUpDown.Minimum = StandardDownValue;
 				}
 				else
 				{
-					decimal TmpA = CutSheetLabelLengthMin;
-					ZHeightUpDown.Minimum = TmpA;
+					ZHeightUpDown.Minimum = CutSheetLabelLengthMin;
 					// Minimum is set before Value because NumericUpDown throws
 					// ArgumentOutOfRangeException for a Value outside Minimum..Maximum. Maximum
 					// must therefore be at least 297.
@@ -820,14 +816,12 @@ namespace ILP1101_Toolbox
 			// Check the MediaTypeComboBox value against the one stored in printer and change back ground color accordingly
 			if (MediaTypeSavedIndex != MediaTypeComboBox.SelectedIndex)
 			{
-				ChangedColor = Color.LightGreen;
-				MediaTypeComboBox.BackColor = ChangedColor;
+				MediaTypeComboBox.BackColor = Color.LightGreen;
 				MediaTypeStarLabel.Visible = true;
 			}
 			else
 			{
-				DefaultColor = System.Drawing.SystemColors.Window;
-				MediaTypeComboBox.BackColor = DefaultColor;
+				MediaTypeComboBox.BackColor = SystemColors.Window;
 				MediaTypeStarLabel.Visible = false;
 			}
 
@@ -937,17 +931,13 @@ namespace ILP1101_Toolbox
 
 		public void App_SetMenuButtonColor()
 		{
-			Color HColor, LColor;
-
 			// Nothing changes when the same button is chosen again. When the buttons differ,
 			// OldButton must be non-null or setting its colour throws.
 			if (!object.ReferenceEquals(NewButton, OldButton))
 			{
-				HColor = Color.FromArgb(204, 204, 2);
-				NewButton.BackColor = HColor;
+				NewButton.BackColor = Color.FromArgb(204, 204, 2);
 
-				LColor = Color.FromArgb(48, 56, 69);
-				OldButton.BackColor = LColor;
+				OldButton.BackColor = Color.FromArgb(48, 56, 69);
 			}
 		}
 	}

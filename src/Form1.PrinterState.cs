@@ -252,10 +252,9 @@ namespace ILP1101_Toolbox
                 // characters after its ';': with ';S:' at index 40 they are characters 59–60, and
                 // '0E' gives 14, FTMS_MEDIAJAM. Non-hex digits make int.Parse throw.
                 int Ptr = PrinterDevIDStr.IndexOf(";S:", 0) + 19;
-                string PtrStrstr = string.Copy(PrinterDevIDStr);
 
 
-                PrinterMS = int.Parse(PtrStrstr.Substring(Ptr, 2), System.Globalization.NumberStyles.HexNumber); /* Make MachineState Hex Value */
+                PrinterMS = int.Parse(PrinterDevIDStr.Substring(Ptr, 2), System.Globalization.NumberStyles.HexNumber); /* Make MachineState Hex Value */
                 Printer_MachineState = PrinterMS;
                 PrinterMSErrorStr = "";
 

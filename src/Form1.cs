@@ -200,8 +200,7 @@ namespace ILP1101_Toolbox
             MenuTab.SizeMode = TabSizeMode.Fixed;
             // ItemSize width is only honoured in Fixed size mode, and a height of 1 collapses the
             // header strip. Pages can then only be switched from code, driven by the menu buttons.
-            Size NewTabSize = new Size(0, 1);
-            MenuTab.ItemSize = NewTabSize;
+            MenuTab.ItemSize = new Size(0, 1);
 
 
             label38.Text = "Version: MR1.7 [Build: 179]";
@@ -217,21 +216,20 @@ namespace ILP1101_Toolbox
             // looked up in the module's native resources. Icons from LoadIcon are shared and need
             // no explicit destroy.
             IntPtr hIcon = LoadIconW(hInst, new IntPtr(101));  // native icon resource
-            Icon _ = this.Icon;
             this.Icon = Icon.FromHandle(hIcon);
 
-            Assembly bli = Assembly.GetExecutingAssembly();
+            Assembly ToolboxAssembly = Assembly.GetExecutingAssembly();
             ResourceManager rm;
             // The base name is the assembly name plus the branding name, so each branding needs a
             // matching embedded resource. GetObject returns null for a missing key, which leaves
             // the label blank.
-            rm = new ResourceManager(bli.GetName().Name + "." + Toolbox_ZENDANEX_ResourceName, bli);
+            rm = new ResourceManager(ToolboxAssembly.GetName().Name + "." + Toolbox_ZENDANEX_ResourceName, ToolboxAssembly);
             // The index order is fixed: 0 is English and 1 is German. Code that picks a language
             // indexes this array.
             LangRes = new ResourceManager[2];
 
-            LangRes[0] = new ResourceManager(bli.GetName().Name + ".EN", bli);
-            LangRes[1] = new ResourceManager(bli.GetName().Name + ".DE", bli);
+            LangRes[0] = new ResourceManager(ToolboxAssembly.GetName().Name + ".EN", ToolboxAssembly);
+            LangRes[1] = new ResourceManager(ToolboxAssembly.GetName().Name + ".DE", ToolboxAssembly);
 
             // The cast throws InvalidCastException if the resource exists but is not a string.
             this.Text = (string)rm.GetObject("ToolboxName");

@@ -62,8 +62,7 @@ namespace ILP1101_Toolbox
         }
 
         /// <summary>
-        /// The increments are decimals with bits {1,0,0,0x10000}. The scale of 1 in bits 16–23
-        /// makes that 0.1. Height runs 15–350 and starts at 15. Gap runs from 0 to 10.
+        /// The increments are 0.1. Height runs 15–350 and starts at 15. Gap runs from 0 to 10.
         /// BeginInit/EndInit hold off Value checks until the limits are set.
         /// </summary>
         private void InitializeComponent()
@@ -99,24 +98,15 @@ namespace ILP1101_Toolbox
             this.CancelButton.UseVisualStyleBackColor = false;
             this.CancelButton.Click += new EventHandler(this.CancelButton_Click);
             this.UserHeightUpDown.DecimalPlaces = 1;
-            int[] bits = new int[4];
-            bits[0] = 1;
-            bits[3] = 0x10000;
-            this.UserHeightUpDown.Increment = new decimal(bits);
+            this.UserHeightUpDown.Increment = 0.1m;
             this.UserHeightUpDown.Location = new System.Drawing.Point(11, 0x21);
             this.UserHeightUpDown.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            int[] numArray2 = new int[4];
-            numArray2[0] = 350;
-            this.UserHeightUpDown.Maximum = new decimal(numArray2);
-            int[] numArray3 = new int[4];
-            numArray3[0] = 15;
-            this.UserHeightUpDown.Minimum = new decimal(numArray3);
+            this.UserHeightUpDown.Maximum = 350;
+            this.UserHeightUpDown.Minimum = 15;
             this.UserHeightUpDown.Name = "UserHeightUpDown";
             this.UserHeightUpDown.Size = new System.Drawing.Size(0x4f, 0x15);
             this.UserHeightUpDown.TabIndex = 0;
-            int[] numArray4 = new int[4];
-            numArray4[0] = 15;
-            this.UserHeightUpDown.Value = new decimal(numArray4);
+            this.UserHeightUpDown.Value = 15;
             this.HeightLabel.AutoSize = true;
             this.HeightLabel.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.HeightLabel.Location = new System.Drawing.Point(9, 0x11);
@@ -126,15 +116,10 @@ namespace ILP1101_Toolbox
             this.HeightLabel.TabIndex = 3;
             this.HeightLabel.Text = "Label height (mm)";
             this.UserGapUpDown.DecimalPlaces = 1;
-            int[] numArray5 = new int[4];
-            numArray5[0] = 1;
-            numArray5[3] = 0x10000;
-            this.UserGapUpDown.Increment = new decimal(numArray5);
+            this.UserGapUpDown.Increment = 0.1m;
             this.UserGapUpDown.Location = new System.Drawing.Point(11, 80);
             this.UserGapUpDown.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            int[] numArray6 = new int[4];
-            numArray6[0] = 10;
-            this.UserGapUpDown.Maximum = new decimal(numArray6);
+            this.UserGapUpDown.Maximum = 10;
             this.UserGapUpDown.Name = "UserGapUpDown";
             this.UserGapUpDown.Size = new System.Drawing.Size(0x4f, 0x15);
             this.UserGapUpDown.TabIndex = 1;
@@ -175,11 +160,11 @@ namespace ILP1101_Toolbox
         public void App_UserDefinedHeightGapInput()
         {
             Form1 form = new Form1();
-            decimal num = this.UserGapUpDown.Value;
+            decimal gap = this.UserGapUpDown.Value;
             // Converting to float rounds one-decimal values, so 12.3 arrives as the nearest float,
             // not exactly 12.3.
             float height = (float) this.UserHeightUpDown.Value;
-            form.App_ProcessUserDefinedHeightGap(height, (float) num);
+            form.App_ProcessUserDefinedHeightGap(height, (float) gap);
             this.Close();
             this.Dispose();
         }
@@ -202,25 +187,19 @@ namespace ILP1101_Toolbox
             {
                 if (!DisableGap)
                 {
-                    Point point = new Point(9, 0x11);
-                    this.HeightLabel.Location = point;
-                    Point point2 = new Point(11, 0x21);
-                    this.UserHeightUpDown.Location = point2;
+                    this.HeightLabel.Location = new Point(9, 0x11);
+                    this.UserHeightUpDown.Location = new Point(11, 0x21);
                     this.UserHeightUpDown.Visible = true;
                     this.HeightLabel.Visible = true;
-                    Point point3 = new Point(9, 0x40);
-                    this.GapLabel.Location = point3;
-                    Point point4 = new Point(11, 80);
-                    this.UserGapUpDown.Location = point4;
+                    this.GapLabel.Location = new Point(9, 0x40);
+                    this.UserGapUpDown.Location = new Point(11, 80);
                     this.UserGapUpDown.Visible = true;
                     this.GapLabel.Visible = true;
                 }
                 else
                 {
-                    Point point6 = new Point(0x76, 0x51);
-                    this.HeightLabel.Location = point6;
-                    Point point5 = new Point(0x77, 0x67);
-                    this.UserHeightUpDown.Location = point5;
+                    this.HeightLabel.Location = new Point(0x76, 0x51);
+                    this.UserHeightUpDown.Location = new Point(0x77, 0x67);
                     this.UserHeightUpDown.Visible = true;
                     this.HeightLabel.Visible = true;
                     this.UserGapUpDown.Visible = false;
@@ -229,10 +208,8 @@ namespace ILP1101_Toolbox
             }
             else if (!DisableGap)
             {
-                Point point7 = new Point(0x76, 0x52);
-                this.GapLabel.Location = point7;
-                Point point8 = new Point(0x77, 0x69);
-                this.UserGapUpDown.Location = point8;
+                this.GapLabel.Location = new Point(0x76, 0x52);
+                this.UserGapUpDown.Location = new Point(0x77, 0x69);
                 this.UserGapUpDown.Visible = true;
                 this.GapLabel.Visible = true;
                 this.UserHeightUpDown.Visible = false;
