@@ -1,6 +1,9 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace ILP1101_Toolbox
 {
-	public partial class Form1 : global::System.Windows.Forms.Form
+	public partial class Form1 : Form
 	{
 		/// <summary>
 		/// Shows the service help pair (title and body) for the control named by HelpButtonStr, in
@@ -172,35 +175,35 @@ namespace ILP1101_Toolbox
 		public void App_SaveNewPrintSettings()
 		{
 			this.MediaTypeSavedIndex = this.MediaTypeComboBox.SelectedIndex;
-			this.MediaTypeComboBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.MediaTypeComboBox.BackColor = SystemColors.Window;
 			this.MediaTypeStarLabel.Visible = false;
 			// The NumericUpDown value is copied into a decimal field, so later edits to the
 			// control do not change the saved baseline.
 			this.ZHeightSavedValue = this.ZHeightUpDown.Value;
-			this.ZHeightUpDown.BackColor = global::System.Drawing.SystemColors.Window;
+			this.ZHeightUpDown.BackColor = SystemColors.Window;
 			this.EjectModeSavedIndex = this.EjectModeComboBox.SelectedIndex;
-			this.EjectModeComboBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.EjectModeComboBox.BackColor = SystemColors.Window;
 			this.EjectModeStarLabel.Visible = false;
 			this.TearTypeSavedIndex = this.TearTypeComboBox.SelectedIndex;
-			this.TearTypeComboBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.TearTypeComboBox.BackColor = SystemColors.Window;
 			this.TearTypeStarLabel.Visible = false;
 			this.LeftMarginSavedValue = this.LeftMarginUpDown.Value;
-			this.LeftMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
+			this.LeftMarginUpDown.BackColor = SystemColors.Window;
 			this.TopMarginSavedValue = this.TopMarginUpDown.Value;
-			this.TopMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
+			this.TopMarginUpDown.BackColor = SystemColors.Window;
 			this.EjectMarginSavedValue = this.EjectMarginUpDown.Value;
-			this.EjectMarginUpDown.BackColor = global::System.Drawing.SystemColors.Window;
+			this.EjectMarginUpDown.BackColor = SystemColors.Window;
 			this.AutoCapSavedValue = this.AutoCapUpDown.Value;
-			this.AutoCapUpDown.BackColor = global::System.Drawing.SystemColors.Window;
+			this.AutoCapUpDown.BackColor = SystemColors.Window;
 			// Check boxes have no star label, so only their back colour is reset.
 			this.AutoLFSavedValue = this.AutoLFCheckBox.Checked;
-			this.AutoLFCheckBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.AutoLFCheckBox.BackColor = SystemColors.Window;
 			this.AutoPPSSavedValue = this.AutoPPSCheckBox.Checked;
-			this.AutoPPSCheckBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.AutoPPSCheckBox.BackColor = SystemColors.Window;
 			this.OverlapSavedValue = this.OverlapCheckBox.Checked;
-			this.OverlapCheckBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.OverlapCheckBox.BackColor = SystemColors.Window;
 			this.SlowPrintSavedValue = this.SlowPrintCheckBox.Checked;
-			this.SlowPrintCheckBox.BackColor = global::System.Drawing.SystemColors.Window;
+			this.SlowPrintCheckBox.BackColor = SystemColors.Window;
 		}
 		/// <summary>
 		/// Shows help for a print-setting control. The body text depends on the control's current
