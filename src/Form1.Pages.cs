@@ -45,7 +45,7 @@ namespace ILP1101_Toolbox
 						// text as it was.
 						switch (LabelState)
 						{
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_EMPTY:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_EMPTY:
 								// An empty state while a roll is still loaded means the media sits
 								// behind the print zone.
 								if (LabelRollLoaded == 1)
@@ -57,32 +57,32 @@ namespace ILP1101_Toolbox
 									LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LabelEmptyText");
 								}
 								break;
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_CALIB:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_CALIB:
 								LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LabelReadyText");
 								break;
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_LOADED:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_LOADED:
 								LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LabelLoadedText");
 								break;
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_PRINT:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_PRINT:
 								LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LabelPrintText");
 								break;
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_PEEL_RELOAD:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_PEEL_RELOAD:
 								LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LabelWaitText");
 								break;
-							case (short)GALLAREX_LABEL_STATE.LABEL_STATE_WINDER:
+							case (int)GALLAREX_LABEL_STATE.LABEL_STATE_WINDER:
 								LabelStateLabel.Text = LangRes[Module1.SelectedLanguage].GetString("Str_WinderPeelWait");
 								break;
 						}
 
 						switch (TeachStatus)
 						{
-							case (short)GALLAREX_TEACH_STATUS.TEACH_STATUS_MISSING:
+							case (int)GALLAREX_TEACH_STATUS.TEACH_STATUS_MISSING:
 								TeachStatusLabel.Text = LangRes[Module1.SelectedLanguage].GetString("TeachFailText");
 								break;
-							case (short)GALLAREX_TEACH_STATUS.TEACH_STATUS_OK:
+							case (int)GALLAREX_TEACH_STATUS.TEACH_STATUS_OK:
 								TeachStatusLabel.Text = LangRes[Module1.SelectedLanguage].GetString("TeachOkText");
 								break;
-							case (short)GALLAREX_TEACH_STATUS.TEACH_INPROGRESS:
+							case (int)GALLAREX_TEACH_STATUS.TEACH_INPROGRESS:
 								TeachStatusLabel.Text = LangRes[Module1.SelectedLanguage].GetString("TeachProgrText");
 								break;
 						}
@@ -97,7 +97,7 @@ namespace ILP1101_Toolbox
 						}
 
 						// A label waiting in the WAIT state also counts as being at the output.
-						if ((LabelAtOutput == 1) || (LabelState == (short)GALLAREX_LABEL_STATE.LABEL_STATE_WAIT))
+						if ((LabelAtOutput == 1) || (LabelState == (int)GALLAREX_LABEL_STATE.LABEL_STATE_WAIT))
 						{
 							AtOutputLabel.Text = LangRes[Module1.SelectedLanguage].GetString("YesText");
 						}
@@ -117,12 +117,12 @@ namespace ILP1101_Toolbox
 					}
 
 					// When machine-state info is not available, the label keeps its last text.
-					if (Printer_GetPrinterMS(false) != (short)GALLAREX_MACHINE_RESPONSE.GALLAREX_LB_PRNT_MACML2_INFO_NOT_AVAIL)
+					if (Printer_GetPrinterMS(false) != (int)GALLAREX_MACHINE_RESPONSE.GALLAREX_LB_PRNT_MACML2_INFO_NOT_AVAIL)
 					{
 						PrinterMSLabel.Text = PrinterMSString;
 					}
 
-					if ((OkToSendCommand == true) && (Printer_MachineState == (short)GALLAREX_MACHINE_STATUS_REPLY1.GALLAREX_MAINLOOPHEAD_STANDBY))
+					if ((OkToSendCommand == true) && (Printer_MachineState == (int)GALLAREX_MACHINE_STATUS_REPLY1.GALLAREX_MAINLOOPHEAD_STANDBY))
 					{
 						if (Printer_GetLearnInfo(false) == true)
 						{
@@ -185,7 +185,7 @@ namespace ILP1101_Toolbox
 
             // With the monitor off, the device read is skipped, but a pending error-page switch
             // below still runs.
-            if (StatusMonitorButton.ImageIndex == (short)GALLAREX_MONITOR_IMAGE_STATUS.OFF)
+            if (StatusMonitorButton.ImageIndex == (int)GALLAREX_MONITOR_IMAGE_STATUS.OFF)
             {
                 FuncSuccess = false;
             }
@@ -195,7 +195,7 @@ namespace ILP1101_Toolbox
                 // Grab the DevID
                 if (App_GetDevIDAndDecode() == true)
                 {
-                    if (Printer_MachineState == (short)GALLAREX_MACHINE_STATUS_REPLY1.GALLAREX_MAINLOOPHEAD_STANDBY)
+                    if (Printer_MachineState == (int)GALLAREX_MACHINE_STATUS_REPLY1.GALLAREX_MAINLOOPHEAD_STANDBY)
                     {
                         // Turn on the menu bar to enable size setting or printing
                         App_MainMenuButtonControls(true);
@@ -377,16 +377,16 @@ namespace ILP1101_Toolbox
 							// Pen health values without a case leave the previous health text.
 							switch (KY_PenHealth)
 							{
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_OK:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_OK:
 									KYHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_FAIR:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_FAIR:
 									KYHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FairText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_INCORRECT:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_INCORRECT:
 									KYHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_BAD:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_BAD:
 									KYHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("BadText");
 									break;
 							}
@@ -404,16 +404,16 @@ namespace ILP1101_Toolbox
 							MCInstalledLabel.Text = LangRes[Module1.SelectedLanguage].GetString("InstalledText");
 							switch (MC_PenHealth)
 							{
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_OK:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_OK:
 									MCHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_FAIR:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_FAIR:
 									MCHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FairText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_INCORRECT:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_INCORRECT:
 									MCHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 									break;
-								case (short)GALLAREX_PENHEALTH.PENHEALTH_BAD:
+								case (int)GALLAREX_PENHEALTH.PENHEALTH_BAD:
 									MCHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("BadText");
 									break;
 							}
@@ -434,39 +434,39 @@ namespace ILP1101_Toolbox
 						KInkInstalledLabel.Text = LangRes[Module1.SelectedLanguage].GetString("InstalledText");
 						switch (K_InkHealth)
 						{
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_OK:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_OK:
 								KInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
 								KInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("DontUseText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
 								KInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
 								KInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FailedText");
 								break;
 						}
 						switch (K_inkLevelTrig)
 						{
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
 								KInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("SufficientInkText");
 								break;
 							// These three states leave the trigger text as it was last set.
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
 								KInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("AlmostLowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
 								KInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
 								KInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("ReserveInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
 								KInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OOIText");
 								break;
 						}
@@ -488,38 +488,38 @@ namespace ILP1101_Toolbox
 						CInkInstalledLabel.Text = LangRes[Module1.SelectedLanguage].GetString("InstalledText");
 						switch (C_InkHealth)
 						{
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_OK:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_OK:
 								CInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
 								CInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("DontUseText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
 								CInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
 								CInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FailedText");
 								break;
 						}
 						switch (C_inkLevelTrig)
 						{
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
 								CInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("SufficientInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
 								CInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("AlmostLowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
 								CInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
 								CInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("ReserveInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
 								CInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OOIText");
 								break;
 						}
@@ -539,38 +539,38 @@ namespace ILP1101_Toolbox
 						MInkInstalledLabel.Text = LangRes[Module1.SelectedLanguage].GetString("InstalledText");
 						switch (M_InkHealth)
 						{
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_OK:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_OK:
 								MInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
 								MInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("DontUseText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
 								MInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
 								MInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FailedText");
 								break;
 						}
 						switch (M_inkLevelTrig)
 						{
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
 								MInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("SufficientInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
 								MInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("AlmostLowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
 								MInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
 								MInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("ReserveInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
 								MInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OOIText");
 								break;
 						}
@@ -590,38 +590,38 @@ namespace ILP1101_Toolbox
 						YInkInstalledLabel.Text = LangRes[Module1.SelectedLanguage].GetString("InstalledText");
 						switch (Y_InkHealth)
 						{
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_OK:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_OK:
 								YInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OKText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_DONTUSE:
 								YInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("DontUseText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_INCORRECT:
 								YInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("IncorrectText");
 								break;
-							case (short)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
+							case (int)GALLAREX_INKHEALTH.INKHEALTH_FAILED:
 								YInkHealthLabel.Text = LangRes[Module1.SelectedLanguage].GetString("FailedText");
 								break;
 						}
 						switch (Y_inkLevelTrig)
 						{
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_SUFFICIENTINK:
 								YInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("SufficientInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_FULLINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INSUFFICIENTINK:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_INVALIDINK:
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_ALMOSTLOW:
 								YInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("AlmostLowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW1:
 								YInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("LowInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_LOW2:
 								YInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("ReserveInkText");
 								break;
-							case (short)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
+							case (int)GALLAREX_INKTHRESHOLD_STATE.INKTHRESHOLDSTATE_EMPTY:
 								YInkTrigLabel.Text = LangRes[Module1.SelectedLanguage].GetString("OOIText");
 								break;
 						}
@@ -865,12 +865,12 @@ namespace ILP1101_Toolbox
 					// The timer is stopped before the logo changes so a pending tick cannot act on
 					// a port already connected.
 					PortDisconnectedTimer.Enabled = false;
-					ConnectionImageLabel.ImageIndex = (short)CONNECTION_IMAGE.CONNECTION_LOGO_USB_FILLED;
+					ConnectionImageLabel.ImageIndex = (int)CONNECTION_IMAGE.CONNECTION_LOGO_USB_FILLED;
 					Application.DoEvents();
 				}
 				else
 				{
-					ConnectionImageLabel.ImageIndex = (short)CONNECTION_IMAGE.CONNECTION_LOGO_USB_FAILED;
+					ConnectionImageLabel.ImageIndex = (int)CONNECTION_IMAGE.CONNECTION_LOGO_USB_FAILED;
 					Application.DoEvents();
 					PortDisconnectedTimer.Enabled = true;
 				}
@@ -880,12 +880,12 @@ namespace ILP1101_Toolbox
 				if (PrinterConnection == true)
 				{
 					PortDisconnectedTimer.Enabled = false;
-					ConnectionImageLabel.ImageIndex = (short)CONNECTION_IMAGE.CONNECTION_LOGO_IP_FILLED;
+					ConnectionImageLabel.ImageIndex = (int)CONNECTION_IMAGE.CONNECTION_LOGO_IP_FILLED;
 					Application.DoEvents();
 				}
 				else
 				{
-					ConnectionImageLabel.ImageIndex = (short)CONNECTION_IMAGE.CONNECTION_LOGO_IP_FAILED;
+					ConnectionImageLabel.ImageIndex = (int)CONNECTION_IMAGE.CONNECTION_LOGO_IP_FAILED;
 					Application.DoEvents();
 					PortDisconnectedTimer.Enabled = true;
 				}
@@ -905,11 +905,11 @@ namespace ILP1101_Toolbox
 				WrongPrinterTimer.Enabled = false;
 				if (Toolbox_GALLAREX == true)
 				{
-					CorrectPrinterImageLabel.ImageIndex = (short)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_GALLAREX;
+					CorrectPrinterImageLabel.ImageIndex = (int)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_GALLAREX;
 				}
 				else
 				{
-					CorrectPrinterImageLabel.ImageIndex = (short)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_CORRECT;
+					CorrectPrinterImageLabel.ImageIndex = (int)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_CORRECT;
 				}
 				Application.DoEvents();
 			}
@@ -918,11 +918,11 @@ namespace ILP1101_Toolbox
 				WrongPrinterTimer.Enabled = true;
 				if (Toolbox_GALLAREX == true)
 				{
-					CorrectPrinterImageLabel.ImageIndex = (short)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_WRONG;
+					CorrectPrinterImageLabel.ImageIndex = (int)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_WRONG;
 				}
 				else
 				{
-					CorrectPrinterImageLabel.ImageIndex = (short)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_BULLET_WRONG;
+					CorrectPrinterImageLabel.ImageIndex = (int)CORRECT_PRINTER_IMAGE.IMAGE_LOGO_BULLET_WRONG;
 				}
 				Application.DoEvents();
 			}

@@ -152,7 +152,7 @@ namespace ILP1101_Toolbox
                     // containing a zero byte is cut short there.
                     string PtrStr = new string((sbyte*)RespBuffer);
 
-                    RespString = string.Copy(PtrStr);
+                    RespString = PtrStr;
                     ret = true;
                 }
                 else
@@ -502,7 +502,7 @@ namespace ILP1101_Toolbox
             Ptr = PtrStr.IndexOf(";", 0);
             PtrStr = PtrStr.Substring(0,Ptr);
 
-            pSerialNum = string.Copy(PtrStr);
+            pSerialNum = PtrStr;
 
             return true;
         }
@@ -531,7 +531,7 @@ namespace ILP1101_Toolbox
                 Ptr = PtrStr.IndexOf(";", 0);
                 PtrStr = PtrStr.Substring(0, Ptr);
 
-                PrinterMfgStr = string.Copy(PtrStr);
+                PrinterMfgStr = PtrStr;
 
                 Ptr = PrinterDevIDStr.IndexOf("MDL:", 0);
                 Ptr += "MDL:".Length;
@@ -539,7 +539,7 @@ namespace ILP1101_Toolbox
                 Ptr = PtrStr2.IndexOf(";", 0);
                 PtrStr2 = PtrStr2.Substring(0, Ptr);
 
-                PrinterModelStr = string.Copy(PtrStr2);
+                PrinterModelStr = PtrStr2;
 
                 // Manufacturer and model are joined with no separator: 'MFG:ZENDANEX;MDL:ILP1101;'
                 // gives 'ZENDANEXILP1101', the form Printer_DetectSupportedPrinter compares
@@ -657,52 +657,52 @@ namespace ILP1101_Toolbox
 
             PtrStr = Temp2.Substring(7, 1);
             Ch1 = (byte)int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
-            ErrorWrongInkCode = (int)(Ch1) & (1);
-            ErrorSpitVolLim = (int)(Ch1 >> 1) & (1);
-            ErrorServiceLim = (int)(Ch1 >> 2) & (1);
-            ErrorExpiredInk = (int)(Ch1 >> 3) & (1);
+            ErrorWrongInkCode = (Ch1) & (1);
+            ErrorSpitVolLim = (Ch1 >> 1) & (1);
+            ErrorServiceLim = (Ch1 >> 2) & (1);
+            ErrorExpiredInk = (Ch1 >> 3) & (1);
 
             PtrStr2 = Temp2.Substring(6, 1);
             Ch2 = (byte)int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
-            ErrorRefilledInk = (int)(Ch2) & (1);
-            ErrorGapSensorNotFound = (int)(Ch2 >> 1) & (1);
-            ErrorWrongSensor = (int)(Ch2 >> 2) & (1);
-            ErrorTeachNotDone = (int)(Ch2 >> 3) & (1);
+            ErrorRefilledInk = (Ch2) & (1);
+            ErrorGapSensorNotFound = (Ch2 >> 1) & (1);
+            ErrorWrongSensor = (Ch2 >> 2) & (1);
+            ErrorTeachNotDone = (Ch2 >> 3) & (1);
 
             PtrStr3 = Temp2.Substring(5, 1);
             Ch3 = (byte)int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
-            ErrorRollAlreadyLoaded = (int)(Ch3) & (1);
-            ErrorPeelSensorTimeout = (int)(Ch3 >> 1) & (1);
-            ErrorNoMedia = (int)(Ch3 >> 2) & (1);
-            ErrorIndexMove = (int)(Ch3 >> 3) & (1);
+            ErrorRollAlreadyLoaded = (Ch3) & (1);
+            ErrorPeelSensorTimeout = (Ch3 >> 1) & (1);
+            ErrorNoMedia = (Ch3 >> 2) & (1);
+            ErrorIndexMove = (Ch3 >> 3) & (1);
 
             PtrStr4 = Temp2.Substring(4, 1);
             Ch4 = (byte)int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
-            ErrorLFCal = (int)(Ch4) & (1);
-            ErrorHeightMismatch = (int)(Ch4 >> 1) & (1);
-            ErrorGapMismatch = (int)(Ch4 >> 2) & (1);
+            ErrorLFCal = (Ch4) & (1);
+            ErrorHeightMismatch = (Ch4 >> 1) & (1);
+            ErrorGapMismatch = (Ch4 >> 2) & (1);
 
             // Media Info
             PtrStr5 = Temp2.Substring(3, 1);
-            LabelState = (byte)int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
+            LabelState = int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
             // Bits 1–3 of character 3, range 0–7: 'B' (11) gives 5.
             LabelState = (LabelState >> 1) & 7;
 
             PtrStr6 = Temp2.Substring(2, 1);
-            Ch5 = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier); ;
+            Ch5 = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
             TeachStatus = (Ch5) & 3;
             TwoSizeLabelSelected = (Ch5 >> 2) & (1);
             LabelAtOutput = (Ch5 >> 3) & (1);
 
             PtrStr6 = Temp2.Substring(1, 1);
-            Ch6 = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier); ;
+            Ch6 = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
             LabelRollLoaded = (Ch6) & (1);
             PPSStage = (Ch6 >> 1) & (3);
 
             // Characters 0–1 are read as one byte, so character 1 is also the nibble decoded just
             // above. Bits 3–4 give 0–3: '1A' (26) gives 3.
             PtrStr7 = Temp2.Substring(0, 2);
-            PrinterSKUInDevID = (byte)int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier); ;
+            PrinterSKUInDevID = int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
             PrinterSKUInDevID = (PrinterSKUInDevID >> 3) & (3);
 
             return true;
@@ -734,20 +734,20 @@ namespace ILP1101_Toolbox
             // Black ink OEM
             TempPtr = PrinterDevIDStr.Substring(Ptr + 20, 8);
             PtrStr = TempPtr.Substring(4, 1);
-            KY_PenHealth = (byte)int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
+            KY_PenHealth = int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
             KY_PenHealth = (KY_PenHealth >> 2) & (3);
 
             PtrStr2 = TempPtr.Substring(0, 2);
-            KY_PenType = (byte)int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
+            KY_PenType = int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // Color ink OEM
             TempPtr = PrinterDevIDStr.Substring(Ptr + 28, 8);
             PtrStr3 = TempPtr.Substring(4, 1);
-            MC_PenHealth = (byte)int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
+            MC_PenHealth = int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
             MC_PenHealth = (MC_PenHealth >> 2) & (3);
 
             PtrStr4 = TempPtr.Substring(0, 2);
-            MC_PenType = (byte)int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
+            MC_PenType = int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // Black Ink Level
             TempPtr = PrinterDevIDStr.Substring(Ptr + 36, 8);
@@ -756,66 +756,66 @@ namespace ILP1101_Toolbox
             // of character 5 the OEM field (0–3), and characters 6–7 the level (0–255). Example:
             // '64' at 6–7 gives level 100, and 'C' at 4 gives health 3.
             PtrStr5 = TempPtr.Substring(6, 2);
-            K_inkLevel = (byte)int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
+            K_inkLevel = int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
             PtrStr6 = TempPtr.Substring(5, 1);
-            K_inkOEMField = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
+            K_inkOEMField = int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
             K_inkOEMField = (K_inkOEMField >> 1) & (3);
             PtrStr7 = TempPtr.Substring(4, 1);
-            K_InkHealth = (byte)int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
+            K_InkHealth = int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
             K_InkHealth = (K_InkHealth >> 2) & (3);
             PtrStr = TempPtr.Substring(3, 1);
-            K_inkLevelTrig = (byte)int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
+            K_inkLevelTrig = int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
             K_inkLevelTrig &= (7);
             PtrStr2 = TempPtr.Substring(0, 2);
-            K_InkType = (byte)int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
+            K_InkType = int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // Cyan Ink Level
             TempPtr = PrinterDevIDStr.Substring(Ptr + 44, 8);
             PtrStr3 = TempPtr.Substring(6, 2);
-            C_inkLevel = (byte)int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
+            C_inkLevel = int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
             PtrStr4 = TempPtr.Substring(5, 1);
-            C_inkOEMField = (byte)int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
+            C_inkOEMField = int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
             C_inkOEMField = (C_inkOEMField >> 1) & (3);
             PtrStr5 = TempPtr.Substring(4, 1);
-            C_InkHealth = (byte)int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
+            C_InkHealth = int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
             C_InkHealth = (C_InkHealth >> 2) & (3);
             PtrStr6 = TempPtr.Substring(3, 1);
-            C_inkLevelTrig = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
+            C_inkLevelTrig = int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
             C_inkLevelTrig &= (7);
             PtrStr7 = TempPtr.Substring(0, 2);
-            C_InkType = (byte)int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
+            C_InkType = int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // Magenta Ink Level 
             TempPtr = PrinterDevIDStr.Substring(Ptr + 52, 8);
             PtrStr = TempPtr.Substring(6, 2);
-            M_inkLevel = (byte)int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
+            M_inkLevel = int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
             PtrStr2 = TempPtr.Substring(5, 1);
-            M_inkOEMField = (byte)int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
+            M_inkOEMField = int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
             M_inkOEMField = (M_inkOEMField >> 1) & (3);
             PtrStr3 = TempPtr.Substring(4, 1);
-            M_InkHealth = (byte)int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
+            M_InkHealth = int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
             M_InkHealth = (M_InkHealth >> 2) & (3);
             PtrStr4 = TempPtr.Substring(3, 1);
-            M_inkLevelTrig = (byte)int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
+            M_inkLevelTrig = int.Parse(PtrStr4, System.Globalization.NumberStyles.AllowHexSpecifier);
             M_inkLevelTrig = (M_inkLevelTrig) & (7);
             PtrStr5 = TempPtr.Substring(0, 2);
-            M_InkType = (byte)int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
+            M_InkType = int.Parse(PtrStr5, System.Globalization.NumberStyles.AllowHexSpecifier);
 
             // Yellow Ink Level 
             TempPtr = PrinterDevIDStr.Substring(Ptr + 60, 8);
             PtrStr6 = TempPtr.Substring(6, 2);
-            Y_inkLevel = (byte)int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
+            Y_inkLevel = int.Parse(PtrStr6, System.Globalization.NumberStyles.AllowHexSpecifier);
             PtrStr7 = TempPtr.Substring(5, 1);
-            Y_inkOEMField = (byte)int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
+            Y_inkOEMField = int.Parse(PtrStr7, System.Globalization.NumberStyles.AllowHexSpecifier);
             Y_inkOEMField = (Y_inkOEMField >> 1) & (3);
             PtrStr = TempPtr.Substring(4, 1);
-            Y_InkHealth = (byte)int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
+            Y_InkHealth = int.Parse(PtrStr, System.Globalization.NumberStyles.AllowHexSpecifier);
             Y_InkHealth = (Y_InkHealth >> 2) & (3);
             PtrStr2 = TempPtr.Substring(3, 1);
-            Y_inkLevelTrig = (byte)int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
+            Y_inkLevelTrig = int.Parse(PtrStr2, System.Globalization.NumberStyles.AllowHexSpecifier);
             Y_inkLevelTrig = (Y_inkLevelTrig) & (7);
             PtrStr3 = TempPtr.Substring(0, 2);
-            Y_InkType = (byte)int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
+            Y_InkType = int.Parse(PtrStr3, System.Globalization.NumberStyles.AllowHexSpecifier);
             return true;
         }
         public bool Printer_GetPrinterDoorOpenState(bool ReadDevID)
@@ -993,7 +993,7 @@ namespace ILP1101_Toolbox
                                           (string.Equals(str_PrinterNameTemp, "REAColorJET-D-Dispenser")) ||
                                           (string.Equals(str_PrinterNameTemp, "REAColorJET-P")))))
             {
-                str_PrinterSerialNumParam = string.Copy(str_PrinterSerialNumTemp);
+                str_PrinterSerialNumParam = str_PrinterSerialNumTemp;
                 pFound = true;
             }
 
