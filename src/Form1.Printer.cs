@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Net;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace ILP1101_Toolbox
@@ -26,20 +27,20 @@ namespace ILP1101_Toolbox
         public unsafe string Printer_Query(string Cmd)
         {
             string Answer = "";
-            byte* CmdBuffer = (byte*)Module1.@new((uint)(Cmd.Length + 1));
+            byte* CmdBuffer = (byte*)Marshal.AllocHGlobal(Cmd.Length + 1);
             App_ConvertStringClassToCharString(ref Cmd, CmdBuffer);
             Printer_GetResponse(ref Answer, 512, (sbyte*)CmdBuffer);
-            Module1.delete(CmdBuffer);
+            Marshal.FreeHGlobal((IntPtr)CmdBuffer);
             return Answer;
         }
 
         /// <summary>Sends a command through Printer_SendCommand; false when it was refused.</summary>
         public unsafe bool Printer_Command(string Cmd)
         {
-            byte* CmdBuffer = (byte*)Module1.@new((uint)(Cmd.Length + 1));
+            byte* CmdBuffer = (byte*)Marshal.AllocHGlobal(Cmd.Length + 1);
             App_ConvertStringClassToCharString(ref Cmd, CmdBuffer);
             bool Sent = Printer_SendCommand((sbyte*)CmdBuffer);
-            Module1.delete(CmdBuffer);
+            Marshal.FreeHGlobal((IntPtr)CmdBuffer);
             return Sent;
         }
 

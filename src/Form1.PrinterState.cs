@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Media;
+using System.Runtime.InteropServices;
+using System.Threading;
 
 
 
@@ -127,7 +129,7 @@ namespace ILP1101_Toolbox
 
                 // The four bytes beyond ExpectedSize leave room for the terminator written at
                 // RespBuffer[RespVal], provided a read returns at most ExpectedSize bytes.
-                byte* RespBuffer = (byte*)Module1.@new((uint)(ExpectedSize + 4));
+                byte* RespBuffer = (byte*)Marshal.AllocHGlobal(ExpectedSize + 4);
                 int RespVal = 0;
 
                 if (USBRadioButton.Checked == true)
@@ -162,7 +164,7 @@ namespace ILP1101_Toolbox
 
                 // The buffer is freed on both paths; RespString already holds its own copy.
                 if (RespBuffer != null)
-                    Module1.delete(RespBuffer);
+                    Marshal.FreeHGlobal((IntPtr)RespBuffer);
 
                 return ret;
             }
@@ -177,7 +179,7 @@ namespace ILP1101_Toolbox
         /// </summary>
         public int Printer_WaitForIdle(uint TMillisec)
         {
-            Module1.Sleep(TMillisec);
+            Thread.Sleep((int)TMillisec);
 
             int ret;
 
@@ -856,15 +858,15 @@ namespace ILP1101_Toolbox
                 if (MachineState == CurrentState)
                 {
                     /* Wait for the state to change for a given Timeout period */	
-                    uint StartTimeStamp = Module1.GetTickCount();
+                    uint StartTimeStamp = (uint)Environment.TickCount;
                     // The body runs at least once, so a waiting call takes at least about 100 ms.
                     // The uint subtraction stays correct across a wrap of the tick count.
                     do
                     {
                         MachineState = Printer_GetPrinterMS(true);
                         Application.DoEvents();
-                        Module1.Sleep(100);
-                    } while ((((Module1.GetTickCount() - StartTimeStamp) <= TimeoutMilliSec))
+                        Thread.Sleep(100);
+                    } while (((((uint)Environment.TickCount - StartTimeStamp) <= TimeoutMilliSec))
                        && (MachineState != ExpectedState));
 
                 }
