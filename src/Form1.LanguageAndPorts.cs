@@ -239,19 +239,19 @@ namespace ILP1101_Toolbox
 			Cursor cursor = base.Cursor;
 			base.Cursor = Cursors.WaitCursor;
 			this.StatusMonitorButton.Enabled = false;
-			// ImageIndex is the on/off state: 0 means monitoring is on and 1 means it is off.
+			// ImageIndex is the on/off state of the monitoring.
 			// Turning it off stops the poll timer and sets a 60 s interval. Turning it on polls
 			// every 1 s.
-			if (this.StatusMonitorButton.ImageIndex == 0)
+			if (this.StatusMonitorButton.ImageIndex == (int)GALLAREX_MONITOR_IMAGE_STATUS.ON)
 			{
-				this.StatusMonitorButton.ImageIndex = 1;
+				this.StatusMonitorButton.ImageIndex = (int)GALLAREX_MONITOR_IMAGE_STATUS.OFF;
 				Application.DoEvents();
 				this.DevIDPollTimer.Enabled = false;
 				this.DevIDPollTimer.Interval = 60000;
 			}
-			else if (this.StatusMonitorButton.ImageIndex == 1)
+			else if (this.StatusMonitorButton.ImageIndex == (int)GALLAREX_MONITOR_IMAGE_STATUS.OFF)
 			{
-				this.StatusMonitorButton.ImageIndex = 0;
+				this.StatusMonitorButton.ImageIndex = (int)GALLAREX_MONITOR_IMAGE_STATUS.ON;
 				Application.DoEvents();
 				this.DevIDPollTimer.Interval = 1000;
 				this.DevIDPollTimer.Enabled = true;
@@ -407,7 +407,7 @@ namespace ILP1101_Toolbox
 			{
 				this.PrinterNameLabel.ForeColor = Color.White;
 				this.App_ShowPortConnectionLogo(true);
-				this.USBErrorCode = 0;
+				this.USBErrorCode = NO_ERROR;
 				Module1.USBDiconnectSoundPlayed = false;
 			}
 			return PortFound;

@@ -214,9 +214,9 @@ namespace ILP1101_Toolbox
 
                     default:
                         {
-                            // 239 is what Printer_GetPrinterMS returns when no device ID was read,
-                            // so it maps to ERR_INVALID_CMD rather than ERR_NO_IDLE.
-                            if (ret == 239)
+                            // INFO_NOT_AVAIL is what Printer_GetPrinterMS returns when no device ID
+                            // was read, so it maps to ERR_INVALID_CMD rather than ERR_NO_IDLE.
+                            if (ret == (int)GALLAREX_MACHINE_RESPONSE.GALLAREX_LB_PRNT_MACML2_INFO_NOT_AVAIL)
                             {
                                 APA_ErrorCode = ERR_INVALID_CMD;
                                 ForceCommandSend = false;
@@ -241,9 +241,9 @@ namespace ILP1101_Toolbox
                 if (ReadDevID == true)
                     GetDeviceID(ref PrinterDevIDStr);
 
-                // 239 is returned when the device ID is empty. Printer_MachineState, the label and
-                // the beep latch are then left as they were.
-                int PrinterMS = 239;
+                // INFO_NOT_AVAIL is returned when the device ID is empty. Printer_MachineState, the
+                // label and the beep latch are then left as they were.
+                int PrinterMS = (int)GALLAREX_MACHINE_RESPONSE.GALLAREX_LB_PRNT_MACML2_INFO_NOT_AVAIL;
 
                 if (string.IsNullOrEmpty(PrinterDevIDStr))
                 {
