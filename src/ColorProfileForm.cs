@@ -30,7 +30,7 @@ namespace ILP1101_Toolbox
                 this.InitializeComponent();
                 // This runs after InitializeComponent, so this icon replaces the one loaded from
                 // the resources there.
-                IntPtr hIcon = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(0x65));
+                IntPtr hIcon = LoadIconW(Marshal.GetHINSTANCE(Assembly.GetExecutingAssembly().GetModules()[0]), new IntPtr(101));
                 base.Icon = System.Drawing.Icon.FromHandle(hIcon);
                 Initialized = true;
             }
@@ -74,18 +74,18 @@ namespace ILP1101_Toolbox
             this.ColorSaveFileDialog = new SaveFileDialog();
             this.ColorOpenFileDialog = new OpenFileDialog();
             base.SuspendLayout();
-            this.ColorProfSaveButton.Location = new System.Drawing.Point(14, 0x24);
+            this.ColorProfSaveButton.Location = new System.Drawing.Point(14, 36);
             this.ColorProfSaveButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
             this.ColorProfSaveButton.Name = "ColorProfSaveButton";
-            this.ColorProfSaveButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfSaveButton.Size = new System.Drawing.Size(317, 36);
             this.ColorProfSaveButton.TabIndex = 0;
             this.ColorProfSaveButton.Text = "SAVE CURRENT COLOR SETTINGS";
             this.ColorProfSaveButton.UseVisualStyleBackColor = true;
             this.ColorProfSaveButton.Click += new EventHandler(this.ColorProfSaveButton_Click);
-            this.ColorProfLoadButton.Location = new System.Drawing.Point(14, 0x5d);
+            this.ColorProfLoadButton.Location = new System.Drawing.Point(14, 93);
             this.ColorProfLoadButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
             this.ColorProfLoadButton.Name = "ColorProfLoadButton";
-            this.ColorProfLoadButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfLoadButton.Size = new System.Drawing.Size(317, 36);
             this.ColorProfLoadButton.TabIndex = 1;
             this.ColorProfLoadButton.Text = "LOAD COLOR SETTIGS FROM DISC";
             this.ColorProfLoadButton.UseVisualStyleBackColor = true;
@@ -93,7 +93,7 @@ namespace ILP1101_Toolbox
             this.ColorProfDefaultButton.Location = new System.Drawing.Point(14, 150);
             this.ColorProfDefaultButton.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
             this.ColorProfDefaultButton.Name = "ColorProfDefaultButton";
-            this.ColorProfDefaultButton.Size = new System.Drawing.Size(0x13d, 0x24);
+            this.ColorProfDefaultButton.Size = new System.Drawing.Size(317, 36);
             this.ColorProfDefaultButton.TabIndex = 2;
             this.ColorProfDefaultButton.Text = "LOAD DEFAULT COLOR SETTINGS";
             this.ColorProfDefaultButton.UseVisualStyleBackColor = true;
@@ -107,8 +107,8 @@ namespace ILP1101_Toolbox
             this.ColorOpenFileDialog.InitialDirectory = "c:\\";
             base.AutoScaleDimensions = new System.Drawing.SizeF(10f, 18f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.BackColor = System.Drawing.Color.FromArgb(0x30, 0x38, 0x45);
-            base.ClientSize = new System.Drawing.Size(0x162, 222);
+            base.BackColor = System.Drawing.Color.FromArgb(48, 56, 69);
+            base.ClientSize = new System.Drawing.Size(354, 222);
             base.Controls.Add(this.ColorProfDefaultButton);
             base.Controls.Add(this.ColorProfLoadButton);
             base.Controls.Add(this.ColorProfSaveButton);

@@ -78,10 +78,10 @@ namespace ILP1101_Toolbox
             base.SuspendLayout();
             this.OKButton.BackColor = SystemColors.Window;
             this.OKButton.ForeColor = System.Drawing.Color.Black;
-            this.OKButton.Location = new System.Drawing.Point(11, 0x84);
+            this.OKButton.Location = new System.Drawing.Point(11, 132);
             this.OKButton.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.OKButton.Name = "OKButton";
-            this.OKButton.Size = new System.Drawing.Size(110, 0x19);
+            this.OKButton.Size = new System.Drawing.Size(110, 25);
             this.OKButton.TabIndex = 2;
             this.OKButton.Text = "OK";
             this.OKButton.UseVisualStyleBackColor = false;
@@ -89,30 +89,30 @@ namespace ILP1101_Toolbox
             this.CancelButton.BackColor = SystemColors.Window;
             this.CancelButton.DialogResult = DialogResult.Cancel;
             this.CancelButton.ForeColor = System.Drawing.Color.Black;
-            this.CancelButton.Location = new System.Drawing.Point(0x8b, 0x84);
+            this.CancelButton.Location = new System.Drawing.Point(139, 132);
             this.CancelButton.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.CancelButton.Name = "CancelButton";
-            this.CancelButton.Size = new System.Drawing.Size(110, 0x19);
+            this.CancelButton.Size = new System.Drawing.Size(110, 25);
             this.CancelButton.TabIndex = 3;
             this.CancelButton.Text = "Cancel";
             this.CancelButton.UseVisualStyleBackColor = false;
             this.CancelButton.Click += new EventHandler(this.CancelButton_Click);
             this.UserHeightUpDown.DecimalPlaces = 1;
             this.UserHeightUpDown.Increment = 0.1m;
-            this.UserHeightUpDown.Location = new System.Drawing.Point(11, 0x21);
+            this.UserHeightUpDown.Location = new System.Drawing.Point(11, 33);
             this.UserHeightUpDown.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.UserHeightUpDown.Maximum = 350;
             this.UserHeightUpDown.Minimum = 15;
             this.UserHeightUpDown.Name = "UserHeightUpDown";
-            this.UserHeightUpDown.Size = new System.Drawing.Size(0x4f, 0x15);
+            this.UserHeightUpDown.Size = new System.Drawing.Size(79, 21);
             this.UserHeightUpDown.TabIndex = 0;
             this.UserHeightUpDown.Value = 15;
             this.HeightLabel.AutoSize = true;
             this.HeightLabel.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.HeightLabel.Location = new System.Drawing.Point(9, 0x11);
+            this.HeightLabel.Location = new System.Drawing.Point(9, 17);
             this.HeightLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.HeightLabel.Name = "HeightLabel";
-            this.HeightLabel.Size = new System.Drawing.Size(0x7f, 13);
+            this.HeightLabel.Size = new System.Drawing.Size(127, 13);
             this.HeightLabel.TabIndex = 3;
             this.HeightLabel.Text = "Label height (mm)";
             this.UserGapUpDown.DecimalPlaces = 1;
@@ -121,19 +121,19 @@ namespace ILP1101_Toolbox
             this.UserGapUpDown.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.UserGapUpDown.Maximum = 10;
             this.UserGapUpDown.Name = "UserGapUpDown";
-            this.UserGapUpDown.Size = new System.Drawing.Size(0x4f, 0x15);
+            this.UserGapUpDown.Size = new System.Drawing.Size(79, 21);
             this.UserGapUpDown.TabIndex = 1;
             this.GapLabel.AutoSize = true;
-            this.GapLabel.Location = new System.Drawing.Point(9, 0x40);
+            this.GapLabel.Location = new System.Drawing.Point(9, 64);
             this.GapLabel.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.GapLabel.Name = "GapLabel";
-            this.GapLabel.Size = new System.Drawing.Size(0x6f, 13);
+            this.GapLabel.Size = new System.Drawing.Size(111, 13);
             this.GapLabel.TabIndex = 5;
             this.GapLabel.Text = "Gap width (mm)";
             base.AutoScaleDimensions = new System.Drawing.SizeF(8f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.BackColor = System.Drawing.Color.FromArgb(0x30, 0x38, 0x45);
-            base.ClientSize = new System.Drawing.Size(0x116, 0xaf);
+            base.BackColor = System.Drawing.Color.FromArgb(48, 56, 69);
+            base.ClientSize = new System.Drawing.Size(278, 175);
             base.ControlBox = false;
             base.Controls.Add(this.GapLabel);
             base.Controls.Add(this.UserGapUpDown);
@@ -187,19 +187,19 @@ namespace ILP1101_Toolbox
             {
                 if (!DisableGap)
                 {
-                    this.HeightLabel.Location = new Point(9, 0x11);
-                    this.UserHeightUpDown.Location = new Point(11, 0x21);
+                    this.HeightLabel.Location = new Point(9, 17);
+                    this.UserHeightUpDown.Location = new Point(11, 33);
                     this.UserHeightUpDown.Visible = true;
                     this.HeightLabel.Visible = true;
-                    this.GapLabel.Location = new Point(9, 0x40);
+                    this.GapLabel.Location = new Point(9, 64);
                     this.UserGapUpDown.Location = new Point(11, 80);
                     this.UserGapUpDown.Visible = true;
                     this.GapLabel.Visible = true;
                 }
                 else
                 {
-                    this.HeightLabel.Location = new Point(0x76, 0x51);
-                    this.UserHeightUpDown.Location = new Point(0x77, 0x67);
+                    this.HeightLabel.Location = new Point(118, 81);
+                    this.UserHeightUpDown.Location = new Point(119, 103);
                     this.UserHeightUpDown.Visible = true;
                     this.HeightLabel.Visible = true;
                     this.UserGapUpDown.Visible = false;
@@ -208,8 +208,8 @@ namespace ILP1101_Toolbox
             }
             else if (!DisableGap)
             {
-                this.GapLabel.Location = new Point(0x76, 0x52);
-                this.UserGapUpDown.Location = new Point(0x77, 0x69);
+                this.GapLabel.Location = new Point(118, 82);
+                this.UserGapUpDown.Location = new Point(119, 105);
                 this.UserGapUpDown.Visible = true;
                 this.GapLabel.Visible = true;
                 this.UserHeightUpDown.Visible = false;
