@@ -152,9 +152,7 @@ namespace ILP1101_Toolbox
                     *(RespBuffer + RespVal) = 0;
                     // The string(sbyte*) constructor stops at the first zero byte, so a response
                     // containing a zero byte is cut short there.
-                    string PtrStr = new string((sbyte*)RespBuffer);
-
-                    RespString = PtrStr;
+                    RespString = new string((sbyte*)RespBuffer);
                     ret = true;
                 }
                 else
@@ -890,16 +888,14 @@ namespace ILP1101_Toolbox
                 (Equals(PrinterName, "ZENDANEXILP1103")) ||
                 (Equals(PrinterName, "ZENDANEXILP1104"))))
             {
-                string Space = " ";
-                Text = PrinterMfgStr + Space + PrinterModelStr + Space + "TOOLBOX";
+                Text = PrinterMfgStr + " " + PrinterModelStr + " TOOLBOX";
                 return true;
             } 
             else if ((Toolbox_GALLAREX == true) && (
                 (Equals(PrinterName, "GODEXC690")) ||
                 (Equals(PrinterName, "GODEXC690P"))))
             {
-                string Space = " ";
-                Text = PrinterMfgStr + Space + PrinterModelStr + Space + "TOOLBOX";
+                Text = PrinterMfgStr + " " + PrinterModelStr + " TOOLBOX";
                 return true;
             }
             else if ((Toolbox_REA == true) && ((
@@ -907,8 +903,7 @@ namespace ILP1101_Toolbox
                 (Equals(PrinterName, "REAColorJET-D-Dispenser")) ||
                 (Equals(PrinterName, "REAColorJET-P"))))) 
             {
-                string Space = " ";
-                Text = PrinterMfgStr + Space + PrinterModelStr + Space + "TOOLBOX";
+                Text = PrinterMfgStr + " " + PrinterModelStr + " TOOLBOX";
                 return true;
             }
             return false;
