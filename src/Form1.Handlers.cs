@@ -984,8 +984,8 @@ namespace ILP1101_Toolbox
         {
             if (USBPrinterListComboBox.SelectedIndex != -1)
             {
-                string text = USBPrinterListComboBox.SelectedItem.ToString();
-                UserSelectedUSBPrinterStr = text.Substring(text.IndexOf(">", 0) + 1).Trim();
+                string Entry = USBPrinterListComboBox.SelectedItem.ToString();
+                UserSelectedUSBPrinterStr = Entry.Substring(Entry.IndexOf(">", 0) + 1).Trim();
                 USBRadioButton.Checked = true;
                 if (RefreshUSBPort())
                 {
