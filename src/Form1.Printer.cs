@@ -275,7 +275,8 @@ namespace ILP1101_Toolbox
 
         /// <summary>
         /// Lists every supported printer that answers the device ID GET sent to Broadcast in
-        /// LANSelectComboBox as "serial>address"; returns how many it added.
+        /// LANSelectComboBox as "serial>address", each entry once; returns how many answered,
+        /// listed before or not.
         /// </summary>
         public int App_ScanLANPrinters(IPAddress Broadcast)
         {
@@ -283,9 +284,10 @@ namespace ILP1101_Toolbox
             foreach (string Address in SNMP_DiscoverPrinters(Broadcast))
             {
                 string SerialNum = "";
-                if (Printer_EthReadPrinterNameAndCheckForILP1100(Address, ref SerialNum) && !LANSelectComboBox.Items.Contains(SerialNum + ">" + Address))
+                if (Printer_EthReadPrinterNameAndCheckForILP1100(Address, ref SerialNum))
                 {
-                    LANSelectComboBox.Items.Add(SerialNum + ">" + Address);
+                    if (!LANSelectComboBox.Items.Contains(SerialNum + ">" + Address))
+                        LANSelectComboBox.Items.Add(SerialNum + ">" + Address);
                     Count++;
                 }
             }

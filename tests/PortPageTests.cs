@@ -17,6 +17,8 @@ namespace ILP1101_Toolbox.Tests
             {
                 Assert.Equal(1, form.App_ScanLANPrinters(IPAddress.Parse("127.255.255.255")));
                 Assert.Equal(new object[] { "SN0001>127.0.0.1" }, Ui.Get<ComboBox>(form, "LANSelectComboBox").Items.Cast<object>());
+                Assert.Equal(1, form.App_ScanLANPrinters(IPAddress.Parse("127.255.255.255")));
+                Assert.Equal(new object[] { "SN0001>127.0.0.1" }, Ui.Get<ComboBox>(form, "LANSelectComboBox").Items.Cast<object>());
             }
         }
 
